@@ -1,0 +1,11 @@
+using UnityEngine;
+namespace UnityEngine.Internal.Types
+{
+    public sealed class NativeBindingSet03 : NativeBindingBase
+    {
+        /// <summary>
+        /// Writes no slots of the native lookup table; construction only runs the base constructor.
+        /// </summary>
+        public NativeBindingSet03() { }
+    }
+}

@@ -1,0 +1,22 @@
+namespace JALNERIA.Plugins.Wp8
+{
+	/// <summary>
+	/// The grid manager loads promo grid data and reports downloads and button links through its
+	/// events.
+	/// </summary>
+	public interface IGridMgr
+	{
+		string LoadGridData();
+
+		string GetServerBaseUrl ();
+
+		void SetDevelServerEnabled(bool enable);
+
+		bool IsDevelServerEnabled ();
+
+		bool OpenGridView ();
+
+		event GridDataDownloadEvent OnGridDataDownloaded;
+		event GridButtonUriReadyEvent OnGridButtonReady;
+	}
+}

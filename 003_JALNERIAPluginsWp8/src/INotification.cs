@@ -1,0 +1,25 @@
+using Windows.Data.Json;
+using Windows.UI.Core;
+using Windows.UI.Notifications;
+using Renrebex.FunNetwork.GlobalLogic;
+using Renrebex.WinUtils.Utils;
+using Newtonsoft.Json.Linq;
+using Renrebex.WinUtils.Wrappers;
+
+namespace JALNERIA.Plugins.Wp8
+{
+    /// <summary>
+    /// Raised so the engine clears its scheduled local notifications.
+    /// </summary>
+    public delegate void ClearLocalNotifications();
+
+    public interface INotificationMgr
+    {
+        event ClearLocalNotifications OnClearLocalNotifications;
+
+        /// <summary>
+        /// Called when the app returns to the foreground.
+        /// </summary>
+        void DidBecomeActive();
+    }
+}

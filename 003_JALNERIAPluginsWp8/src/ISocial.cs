@@ -1,0 +1,44 @@
+using System;
+using Renrebex.FunNetwork.GlobalLogic;
+using Renrebex.FunNetwork.Social;
+using Renrebex.WinUtils.Utils;
+using Newtonsoft.Json.Linq;
+
+namespace JALNERIA.Plugins.Wp8
+{
+    /// <summary>
+    /// Raised once the Facebook provider reports that initialization finished; carries no data.
+    /// </summary>
+    public delegate void FBInitCompletedEvent();
+    public delegate void FBLoginSuccessEvent();
+    public delegate void FBLoginFailedEvent(string errMsg);
+
+    /// <summary>
+    /// The argument is the friend list as a JSON array string, or an empty string when the provider
+    /// returned no array.
+    /// </summary>
+    public delegate void FBFriendsUsingAppEvent(string data);
+    public delegate void FBFriendsUsingAppFailedEvent(string errMsg);
+
+    public interface ISocialMgr
+    {
+        event FBInitCompletedEvent OnFacebookInitCompleted;
+        event FBLoginSuccessEvent OnFacebookLoginSuccess;
+        event FBLoginFailedEvent OnFacebookLoginFailed;
+
+        event FBFriendsUsingAppEvent OnFacebookFriendsUsingApp;
+        event FBFriendsUsingAppFailedEvent OnFacebookFriendsUsingAppFailed;
+
+        /// <summary>
+        /// Implementations may marshal these calls onto the UI thread, so completion is reported
+        /// only through the events above.
+        /// </summary>
+        void FBInit();
+        void FBLogout();
+        void FBInviteFriends(string inviteMessage, String excludeList);
+        void FBFriendsThatUseThisApp();
+        void FBLogin(string[] permissions);
+        string FBUserData();
+        bool FBLoggedIn();
+    }
+}

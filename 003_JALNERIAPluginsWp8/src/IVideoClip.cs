@@ -1,0 +1,39 @@
+using Renrebex.FunNetwork.GlobalLogic;
+using Renrebex.WinUtils.Utils;
+using Newtonsoft.Json.Linq;
+using System;
+
+namespace JALNERIA.Plugins.Wp8
+{
+    /// <summary>
+    /// The argument is JSON holding the amount and the canGiveOnlyGC flag.
+    /// </summary>
+    public delegate void VideoClipAvailableEvent(string jsonData);
+    /// <summary>
+    /// The argument is JSON with the provider id as key and the amount as value.
+    /// </summary>
+    public delegate void VideoClipCompletionEvent(string jsonData);
+
+    /// <summary>
+    /// Interface for cross-platform video-clip implementation.
+    /// Use this to handle callbacks from Windows and Unity code.
+    /// </summary>
+    public interface IVideoClipMgr
+    {
+        event VideoClipAvailableEvent OnVideoClipAvailable;
+        event VideoClipCompletionEvent OnVideoClipCompletion;
+
+        event System.Action StartLoadingVideoClipCallback;
+        event System.Action StartShowingVideoClipCallback;
+
+        /// <summary>
+        /// May be called before the engine subscribes; the latest payload is then delivered on
+        /// subscription.
+        /// </summary>
+        void SetVideoClipAvailable(string currencyAmount);
+        void SetVideoClipCompletion(string providerId, int amount);
+
+        void StartLoadingVideoClip();
+        void StartShowingVideoClip();
+    }
+}

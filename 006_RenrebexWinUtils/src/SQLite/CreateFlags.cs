@@ -1,0 +1,19 @@
+using System;
+
+namespace SQLite
+{
+    [Flags]
+    public enum CreateFlags
+    {
+        None = 0,
+        ImplicitPK = 1,
+        ImplicitIndex = 2,
+        /// <summary>
+        /// Equals ImplicitPK | ImplicitIndex.
+        /// </summary>
+        AllImplicit = 3,
+        AutoIncPK = 4,
+        FullTextSearch3 = 256,
+        FullTextSearch4 = 512
+    }
+}

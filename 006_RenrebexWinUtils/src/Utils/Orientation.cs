@@ -1,0 +1,16 @@
+namespace Renrebex.WinUtils.Utils
+{
+    /*
+     * Screen orientations
+     */
+    public enum Orientation
+    {
+        /// <summary>
+        /// The flipped values are the 180-degree rotations of each orientation.
+        /// </summary>
+        Portrait,
+        PortraitFlipped,
+        Landscape,
+        LandscapeFlipped
+    }
+}
