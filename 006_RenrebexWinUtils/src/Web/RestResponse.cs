@@ -13,7 +13,7 @@ namespace Renrebex.WinUtils.Web
         /// </summary>
         public Url Url;
         public System.Exception Exception;
-        public HttpStatusCode? StatusCode;
+        public int? StatusCode;
         public Stream ResponseStream;
         public string ResponseData;
     }
