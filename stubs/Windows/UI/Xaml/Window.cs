@@ -6,11 +6,6 @@ namespace Windows.UI.Xaml
     using Windows.Foundation;
     using Windows.UI.Core;
 
-    public sealed class WindowActivatedEventArgs : EventArgs
-    {
-        public CoreWindowActivationState WindowActivationState { get; set; }
-    }
-
     public sealed class Window
     {
         private static readonly Window current = new Window();
@@ -41,11 +36,8 @@ namespace Windows.UI.Xaml
             }
         }
 
-        public event EventHandler<WindowActivatedEventArgs> Activated;
-
         public void Activate()
         {
-            Activated?.Invoke(this, new WindowActivatedEventArgs { WindowActivationState = CoreWindowActivationState.CodeActivated });
             CoreWindow.RaiseActivated(CoreWindowActivationState.CodeActivated);
         }
     }
