@@ -6,7 +6,7 @@ namespace JALNERIA.Plugins.Wp8
 	/// Analytics hits are posted as key/value parameter maps and may be sent in a batch until
 	/// DispatchHitsNow is called.
 	/// </summary>
-	public interface IGoogleAnalyticsMgr
+	public partial interface IGoogleAnalyticsMgr
 	{
 		void PostHit(IDictionary<string, string> parameters);
 

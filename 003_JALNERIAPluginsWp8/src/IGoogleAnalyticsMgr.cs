@@ -2,7 +2,7 @@ using Newtonsoft.Json.Linq;
 
 namespace JALNERIA.Plugins.Wp8
 {
-    public interface IGoogleAnalyticsMgr
+    public partial interface IGoogleAnalyticsMgr
     {
         /// <summary>
         /// Returns the payload as a string, which callers may parse as JSON.

@@ -17,7 +17,7 @@ namespace JALNERIA.Plugins.Wp8
     /// <summary>
     /// Interface for cross-platform implementation of FunGrid
     /// </summary>
-    public interface IGridMgr
+    public partial interface IGridMgr
     {
         event GridDataDownloadEvent OnGridDataDownloaded;
         event GridButtonUriReadyEvent OnGridButtonUriReady;

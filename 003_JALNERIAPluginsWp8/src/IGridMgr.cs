@@ -4,7 +4,7 @@ namespace JALNERIA.Plugins.Wp8
 	/// The grid manager loads promo grid data and reports downloads and button links through its
 	/// events.
 	/// </summary>
-	public interface IGridMgr
+	public partial interface IGridMgr
 	{
 		string LoadGridData();
 
@@ -16,7 +16,5 @@ namespace JALNERIA.Plugins.Wp8
 
 		bool OpenGridView ();
 
-		event GridDataDownloadEvent OnGridDataDownloaded;
-		event GridButtonUriReadyEvent OnGridButtonReady;
 	}
 }

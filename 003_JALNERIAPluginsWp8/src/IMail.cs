@@ -16,7 +16,7 @@ namespace JALNERIA.Plugins.Wp8
     /// <summary>
     /// Interface for cross-platform email implementation.
     /// </summary>
-    public interface IMailMgr
+    public partial interface IMailMgr
     {
         /// <summary>
         /// Event raised when the email is sent.

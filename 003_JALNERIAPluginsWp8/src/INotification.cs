@@ -13,7 +13,7 @@ namespace JALNERIA.Plugins.Wp8
     /// </summary>
     public delegate void ClearLocalNotifications();
 
-    public interface INotificationMgr
+    public partial interface INotificationMgr
     {
         event ClearLocalNotifications OnClearLocalNotifications;
 

@@ -7,13 +7,12 @@ namespace JALNERIA.Plugins.Wp8
 	/// Push and local reminder contract; the setters raise the matching events so native code can
 	/// react.
 	/// </summary>
-	public interface INotificationMgr
+	public partial interface INotificationMgr
 	{
 		event PushNotificationStartEvent OnPushNotificationStart;
 		event PushNotificationReceived OnPushNotification;
 		event SubscribedToPushNotificationsEvent OnSubscribedToPushNotifications;
 		event SetLocalNotificationEvent OnSetLocalNotification;
-		event ClearLocalNotifications OnClearLocalNotifications;
 
 		void StartSubscribingToPushNotifications (bool fromDialog);
 

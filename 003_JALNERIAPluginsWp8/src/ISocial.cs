@@ -20,25 +20,7 @@ namespace JALNERIA.Plugins.Wp8
     public delegate void FBFriendsUsingAppEvent(string data);
     public delegate void FBFriendsUsingAppFailedEvent(string errMsg);
 
-    public interface ISocialMgr
+    public partial interface ISocialMgr
     {
-        event FBInitCompletedEvent OnFacebookInitCompleted;
-        event FBLoginSuccessEvent OnFacebookLoginSuccess;
-        event FBLoginFailedEvent OnFacebookLoginFailed;
-
-        event FBFriendsUsingAppEvent OnFacebookFriendsUsingApp;
-        event FBFriendsUsingAppFailedEvent OnFacebookFriendsUsingAppFailed;
-
-        /// <summary>
-        /// Implementations may marshal these calls onto the UI thread, so completion is reported
-        /// only through the events above.
-        /// </summary>
-        void FBInit();
-        void FBLogout();
-        void FBInviteFriends(string inviteMessage, String excludeList);
-        void FBFriendsThatUseThisApp();
-        void FBLogin(string[] permissions);
-        string FBUserData();
-        bool FBLoggedIn();
     }
 }

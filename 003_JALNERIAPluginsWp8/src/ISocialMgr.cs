@@ -4,7 +4,7 @@ namespace JALNERIA.Plugins.Wp8
 	/// Social login contract; call FBInit and wait for OnFacebookInitCompleted before login or
 	/// friend queries.
 	/// </summary>
-	public interface ISocialMgr
+	public partial interface ISocialMgr
 	{
 		void FBInit ();
 

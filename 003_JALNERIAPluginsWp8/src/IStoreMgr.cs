@@ -4,7 +4,7 @@ namespace JALNERIA.Plugins.Wp8
 	/// Purchases complete through OnBuyComplete or OnBuyFail; each is then confirmed with
 	/// ConfirmPurchaseProcessed.
 	/// </summary>
-	public interface IStoreMgr
+	public partial interface IStoreMgr
 	{
 		bool IsStoreAvaliable ();
 

@@ -6,19 +6,10 @@ using System;
 namespace JALNERIA.Plugins.Wp8
 {
     /// <summary>
-    /// The argument is JSON holding the amount and the canGiveOnlyGC flag.
-    /// </summary>
-    public delegate void VideoClipAvailableEvent(string jsonData);
-    /// <summary>
-    /// The argument is JSON with the provider id as key and the amount as value.
-    /// </summary>
-    public delegate void VideoClipCompletionEvent(string jsonData);
-
-    /// <summary>
     /// Interface for cross-platform video-clip implementation.
     /// Use this to handle callbacks from Windows and Unity code.
     /// </summary>
-    public interface IVideoClipMgr
+    public partial interface IVideoClipMgr
     {
         event VideoClipAvailableEvent OnVideoClipAvailable;
         event VideoClipCompletionEvent OnVideoClipCompletion;

@@ -27,9 +27,7 @@ namespace JALNERIA.Plugins.Wp8.Modules
         public void SetAdsEnabled(bool enable)
         {
             Logger.DebugT(Tag, "Set ads enabled: {0}", enable);
-            // Only a true value reaches listeners; disabling is logged but never raised, so
-            // subscribers cannot learn that ads were turned off here.
-            if (enable && OnAdsEnabled != null)
+            if (OnAdsEnabled != null)
             {
                 OnAdsEnabled(enable);
             }

@@ -6,6 +6,7 @@ using Renrebex.WinUtils;
 using Renrebex.FunNetwork.Promo.Grid;
 using Renrebex.FunNetwork.Promo.GridHtml;
 using Renrebex.FunNetwork.Promo;
+using Utils = Renrebex.WinUtils.Utils;
 
 namespace JALNERIA.Plugins.Wp8.Modules
 {
@@ -45,7 +46,7 @@ namespace JALNERIA.Plugins.Wp8.Modules
 
         private GridDataDownloadEvent OnGridDataDownloadedInternal;
 
-        public event GridButtonUriReadyEvent OnGridButtonReady
+        public event GridButtonUriReadyEvent OnGridButtonUriReady
         {
             add
             {
@@ -89,6 +90,31 @@ namespace JALNERIA.Plugins.Wp8.Modules
         }
 
         private GridButtonUriReadyEvent OnGridButtonUriReadyInternal;
+
+        /// <summary>
+        /// Delivers the grid data held now through OnGridDataDownloaded; the provider knows one
+        /// grid, whatever the name.
+        /// </summary>
+        public void GetData(string urlName)
+        {
+            var data = GridManager.GridJson;
+            if (data != null && OnGridDataDownloadedInternal != null)
+            {
+                OnGridDataDownloadedInternal(data.ToString());
+            }
+        }
+
+        /// <summary>
+        /// Delivers the grid button known now through OnGridButtonUriReady.
+        /// </summary>
+        public void GetImage(string urlName)
+        {
+            var buttonUri = GridHtmlManager.GridButtonUri;
+            if (buttonUri != null && OnGridButtonUriReadyInternal != null)
+            {
+                HandleGridButtonReady(buttonUri);
+            }
+        }
 
         public string LoadGridData()
         {

@@ -18,9 +18,9 @@ namespace JALNERIA.Plugins.Wp8.Modules
 
         public event EmailSentEvent OnEmailSent
         {
-            // Subscribers are accepted but never stored, so OnEmailSent never fires for the game.
             add
             {
+                _OnEmailSent += value;
             }
             remove { throw new NotSupportedException(); }
         }

@@ -4,6 +4,7 @@ using Renrebex.WinUtils;
 
 using Renrebex.FunNetwork.Promo.News;
 using Renrebex.FunNetwork.Promo;
+using Utils = Renrebex.WinUtils.Utils;
 
 namespace JALNERIA.Plugins.Wp8.Modules
 {

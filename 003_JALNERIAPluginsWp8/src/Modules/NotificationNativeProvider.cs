@@ -5,6 +5,7 @@ using Newtonsoft.Json;
 using Renrebex.FunNetwork.Micro;
 using Renrebex.WinUtils;
 using Renrebex.FunNetwork.Notifications;
+using Utils = Renrebex.WinUtils.Utils;
 
 namespace JALNERIA.Plugins.Wp8.Modules
 {
@@ -146,6 +147,17 @@ namespace JALNERIA.Plugins.Wp8.Modules
             if (PushNotificationManager != null)
             {
                 PushNotificationManager.UnSubscribeFromPushNotifications();
+            }
+        }
+
+        /// <summary>
+        /// Back in the foreground, the push channel is checked as on any resume.
+        /// </summary>
+        public void DidBecomeActive()
+        {
+            if (PushNotificationManager != null)
+            {
+                PushNotificationManager.CheckAndReloadPushChannel();
             }
         }
 

@@ -25,9 +25,9 @@ namespace Renrebex.Ads.Banners
 
         internal void Init()
         {
-            // Windows 8.1 uses 320x50; other OS types use 728x90.
-            Width = DeviceManager.Current.OSType == WinType.Win81 ? 320 : 728;
-            Height = DeviceManager.Current.OSType == WinType.Win81 ? 50 : 90;
+            // The phone uses 320x50; other OS types use 728x90.
+            Width = DeviceManager.Current.OSType == WinType.WindowsPhone ? 320 : 728;
+            Height = DeviceManager.Current.OSType == WinType.WindowsPhone ? 50 : 90;
 
             // Provider setup runs on the UI thread, so it may not be done when Init returns.
             DeviceManager.Current.CallOnUI (() => InitializeProvider ());

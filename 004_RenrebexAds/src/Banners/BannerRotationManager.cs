@@ -26,11 +26,18 @@ namespace Renrebex.Ads.Banners
         #region rotation interval
 
         /// <summary>
-        /// With no active item, this only starts the local banner and ignores enabled; with one, it
-        /// always restarts the refresh timer, even when disabling.
+        /// Disabling stops the refresh timer. Enabling with no active item starts the local banner;
+        /// with one, it restarts the refresh timer.
         /// </summary>
         internal void SetRotationEnabled(bool enabled)
         {
+            if (!enabled)
+            {
+                if (Timer != null)
+                    Timer.Cancel();
+                return;
+            }
+
             if (ActiveItem == null)
             {
                 // Null if the list has no "Local" item, which makes LoadActiveItem throw.

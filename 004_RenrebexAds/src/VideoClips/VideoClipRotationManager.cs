@@ -33,7 +33,7 @@ namespace Renrebex.Ads.VideoClips
         {
             // These handlers are removed again in NextProvider before the active item changes, so
             // only one item reports at a time.
-            ActiveItem.OnVideoClipReady += ActiveInstanceReadyDelegate;
+            ActiveItem.OnVideoClipReady += OnVideoClipReadyHandler;
             ActiveItem.OnVideoClipClosed += OnVideoClipClosedHandler;
             ActiveItem.OnVideoClipError += OnVideoClipErrorHandler;
             ActiveItem.StartLoading();
@@ -57,6 +57,13 @@ namespace Renrebex.Ads.VideoClips
             ActiveInstanceClosedDelegate(ActiveItem.Id, itemAmount);
         }
 
+        private void OnVideoClipReadyHandler(string amount)
+        {
+            // A ready clip ends the pending request, so the next one can be made once it has played.
+            IsRequestInProgress = false;
+            ActiveInstanceReadyDelegate(amount);
+        }
+
         private void OnVideoClipErrorHandler()
         {
             // An error ends the pending request so that a new one can be made.
@@ -65,11 +72,12 @@ namespace Renrebex.Ads.VideoClips
 
         internal override void NextProvider(bool fromStart)
         {
-            // Set before switching, so the flag stays true until the new item reports an error.
+            // Set before switching, so the flag stays true until the new item reports ready or an
+            // error.
             IsRequestInProgress = true;
             if (ActiveItem != null)
             {
-                ActiveItem.OnVideoClipReady -= ActiveInstanceReadyDelegate;
+                ActiveItem.OnVideoClipReady -= OnVideoClipReadyHandler;
                 ActiveItem.OnVideoClipClosed -= OnVideoClipClosedHandler;
                 ActiveItem.OnVideoClipError -= OnVideoClipErrorHandler;
             }
