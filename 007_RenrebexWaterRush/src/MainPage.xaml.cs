@@ -35,6 +35,16 @@ namespace Renrebex.WaterRush
     {
         private AppCallbacks AppCallbacks;
 
+        public MainPage()
+        {
+            this.InitializeComponent();
+            DefaultOrientations = DisplayInformation.AutoRotationPreferences;
+            this.SizeChanged += MainPage_SizeChanged;
+            ApplicationView.GetForCurrentView().VisibleBoundsChanged += MainPage_VisibleBoundsChanged;
+            DisplayInformation.GetForCurrentView().OrientationChanged += MainPage_OrientationChanged;
+            InitUnity();
+        }
+
         /// <summary>
         /// The bridge, swap chain panel and window events are all set before Direct3D is
         /// initialized.
@@ -70,6 +80,10 @@ namespace Renrebex.WaterRush
             if (!Inited)
             {
                 Splash = e.Parameter as SplashScreen;
+                if (Splash != null)
+                {
+                    PositionSplashContent(Splash.ImageLocation);
+                }
                 AppContext = WrAppContext.Instance;
                 CommonNativeProvider CommonNativeProvider = AppContext.CommonNativeProvider;
                 SplashScreenProgress d = null;
@@ -83,6 +97,9 @@ namespace Renrebex.WaterRush
                 }
                 CommonNativeProvider.OnSplashScreenProgressEvent += d;
                 AppContext.CommonNativeProvider.OnHideSplashEvent += OnHideSplashEvent;
+                // The game pauses or quits the player through the same provider.
+                AppContext.CommonNativeProvider.OnUnityPlayerPause += pause => UnityPlayer.AppCallbacks.Instance.UnityPause(pause ? 1 : 0);
+                AppContext.CommonNativeProvider.OnUnityPlayerQuit += () => Application.Current.Exit();
                 Inited = true;
             }
             // Only a back navigation resumes, which matches the pause in OnNavigatedFrom.

@@ -77,7 +77,7 @@ namespace Renrebex.WaterRush.UI
         {
             this.InitializeComponent();
 
-            if(DeviceManager.Current.ScreenResolutionType == Resolution.LowResolution)
+            if(DeviceManager.Current.ScreenResolutionType == Resolution.WVGA)
             {
                 errorOffsetX = -1.5;
                 errorOffsetY = -0.5;
