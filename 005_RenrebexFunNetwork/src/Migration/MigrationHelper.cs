@@ -35,7 +35,7 @@ namespace Renrebex.FunNetwork.Migration
             }
 
             // Else, migrate
-            if (await storageManager.LocalFolder.CheckExistsAsync(AppSettingsFileName).ConfigureAwait(false) != ExistenceCheck.NotExists)
+            if (await storageManager.LocalFolder.CheckExistsAsync(AppSettingsFileName).ConfigureAwait(false) != ExistenceCheck.NotFound)
             {
                 Logger.DebugT(Tag, "{0} found! Migrating data to new LocalStorage settings", AppSettingsFileName);
                 var appSettingsFile = await storageManager.LocalFolder.GetFileAsync(AppSettingsFileName).ConfigureAwait(false);

@@ -7,7 +7,6 @@ namespace Renrebex.FunNetwork.Store {
     using Data;
     using Renrebex.WinUtils.Log;
     using Renrebex.WinUtils.Storage;
-    using Renrebex.WinUtils.Threading;
     using Windows.ApplicationModel.Store;
     using System.Xml.Linq;
     using Renrebex.WinUtils;

@@ -6,7 +6,6 @@ using Windows.UI.Xaml.Controls;
 using Windows.UI.Xaml;
 using Windows.Foundation;
 using Windows.UI.Core;
-using Windows.UI.Xaml.Automation;
 
 namespace Renrebex.FunNetwork.Web
 {
@@ -24,6 +23,11 @@ namespace Renrebex.FunNetwork.Web
         internal event Action<WebViewNavigationStartingEventArgs> NavigationStarting;
         internal event Action<WebViewNavigationFailedEventArgs> NavigationFailed;
         internal event Action<NotifyEventArgs> ScriptNotify;
+
+        public WebViewControl()
+        {
+            InitializeComponent();
+        }
 
         /// <summary>
         /// Stores width over height, kept within 0.5625 to 0.75. A portrait 480x800 window gives

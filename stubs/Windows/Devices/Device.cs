@@ -43,9 +43,13 @@ namespace Windows.Networking.Connectivity
 
     public static class NetworkInformation
     {
+        /// <summary>The host turns flight mode on: the phone has no connection.</summary>
+        public static bool FlightMode { get; set; }
+
         /// <summary>The first working interface of this machine other than loopback, or null when there is none.</summary>
         public static ConnectionProfile GetInternetConnectionProfile()
         {
+            if (FlightMode) return null;
             var adapter = global::System.Net.NetworkInformation.NetworkInterface.GetAllNetworkInterfaces()
                 .FirstOrDefault(n => n.OperationalStatus == OperationalStatus.Up && n.NetworkInterfaceType != NetworkInterfaceType.Loopback);
             if (adapter == null) return null;

@@ -3,6 +3,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Storage;
+using FileAccess = Renrebex.WinUtils.Storage.FileAccess;
 
 namespace Renrebex.FunNetwork.Promo.Grid
 {
@@ -67,7 +68,7 @@ namespace Renrebex.FunNetwork.Promo.Grid
             // leaves trailing bytes behind the new data.
             var file = await StorageManager.Current.LocalFolder.CreateFileAsync(GridFileName, CreationCollisionOption.ReplaceExisting).ConfigureAwait(false);
 
-            using (var stream = await file.OpenAsync(FileAccess.ReadWrite).ConfigureAwait(false))
+            using (var stream = await file.OpenAsync(FileAccess.ReadAndWrite).ConfigureAwait(false))
             using (var writer = new StreamWriter(stream.AsOutputStream().AsStreamForWrite()))
             {
                 // WriteLineAsync appends a line terminator, so a later load returns the saved text

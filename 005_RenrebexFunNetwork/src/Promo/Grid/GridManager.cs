@@ -9,6 +9,7 @@ using Renrebex.WinUtils;
 using Renrebex.WinUtils.Storage;
 using Renrebex.WinUtils.Utils;
 using Renrebex.WinUtils.Web;
+using Log = Renrebex.WinUtils.Log;
 
 namespace Renrebex.FunNetwork.Promo.Grid
 {

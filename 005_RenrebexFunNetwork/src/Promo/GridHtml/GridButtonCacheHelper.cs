@@ -4,6 +4,7 @@ using System.IO;
 using System.Threading.Tasks;
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Storage;
+using FileAccess = Renrebex.WinUtils.Storage.FileAccess;
 
 #endregion
 
@@ -42,7 +43,7 @@ namespace Renrebex.FunNetwork.Promo.GridHtml
         {
             ExistenceCheck exists = await StorageManager.Current.LocalFolder.CheckExistsAsync(GridButtonFileName)
                 .ConfigureAwait(false);
-            return exists == ExistenceCheck.NotExist
+            return exists == ExistenceCheck.NotFound
                 ? null
                 : Path.Combine(StorageManager.Current.LocalFolder.Path, GridButtonFileName);
         }
@@ -60,7 +61,7 @@ namespace Renrebex.FunNetwork.Promo.GridHtml
                 IFile localFile = await StorageManager.Current.LocalFolder.CreateFileAsync(GridButtonFileName,
                     CreationCollisionOption.ReplaceExisting)
                     .ConfigureAwait(false);
-                using (Stream outStream = await localFile.OpenAsync(FileAccess.ReadWrite)
+                using (Stream outStream = await localFile.OpenAsync(FileAccess.ReadAndWrite)
                     .ConfigureAwait(false))
                 using (buttonStream)
                 {

@@ -5,7 +5,6 @@ using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Log;
-using Renrebex.WinUtils.Promo;
 
 namespace Renrebex.FunNetwork.Promo.GridHtml
 {

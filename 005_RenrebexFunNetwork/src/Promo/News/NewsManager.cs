@@ -5,7 +5,6 @@ using Renrebex.WinUtils;
 using Renrebex.WinUtils.Log;
 using Renrebex.WinUtils.Storage;
 using Renrebex.WinUtils.Utils;
-using Renrebex.WinUtils.Utils.SerializationExtensions;
 using Renrebex.WinUtils.Web;
 using Newtonsoft.Json.Linq;
 

@@ -49,6 +49,14 @@ namespace Windows.UI.Xaml
         public double Opacity { get; set; } = 1.0;
         public bool IsHitTestVisible { get; set; } = true;
         public Media.Transform RenderTransform { get; set; }
+
+        public event Input.TappedEventHandler Tapped;
+
+        /// <summary>The user taps the element.</summary>
+        public void RaiseTapped()
+        {
+            Tapped?.Invoke(this, new Input.TappedRoutedEventArgs { OriginalSource = this });
+        }
     }
 
     public class FrameworkElement : UIElement
@@ -84,6 +92,11 @@ namespace Windows.UI.Xaml
         public event RoutedEventHandler Loaded;
         public event RoutedEventHandler Unloaded;
         public event SizeChangedEventHandler SizeChanged;
+
+        public void SetBinding(DependencyProperty dp, Data.BindingBase binding)
+        {
+            Data.BindingExpression.Attach(this, dp, (Data.Binding)binding);
+        }
 
         public object FindName(string name)
         {
