@@ -64,8 +64,16 @@ namespace UnityPlayer
             window.Activated += OnWindowActivated;
         }
 
-        /// <summary>Starts the engine's frame loop on its own thread (stopping the loop of an earlier player).</summary>
+        /// <summary>
+        /// Starts the engine's frame loop on its own thread (stopping the loop of an earlier player) once the
+        /// UI thread has finished its current work, as the phone starts drawing only when the page is live.
+        /// </summary>
         public void InitializeD3DXAML()
+        {
+            CoreWindow.GetForCurrentThread().Dispatcher.RunAsync(CoreDispatcherPriority.Normal, StartLoop);
+        }
+
+        private void StartLoop()
         {
             lock (loopSync)
             {
