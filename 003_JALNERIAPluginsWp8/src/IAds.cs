@@ -1,6 +1,4 @@
 using System;
-using Renrebex.FunNetwork.GlobalLogic;
-using Renrebex.FunNetwork.Advertisement;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;
 

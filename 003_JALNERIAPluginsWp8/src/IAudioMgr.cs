@@ -1,5 +1,4 @@
 using System;
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.WinUtils.Utils;
 
 namespace JALNERIA.Plugins.Wp8

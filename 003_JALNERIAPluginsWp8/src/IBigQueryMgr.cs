@@ -1,4 +1,3 @@
-using Renrebex.FunNetwork.GlobalLogic;
 
 namespace JALNERIA.Plugins.Wp8
 {

@@ -1,7 +1,5 @@
 using System;
 using Windows.Storage;
-using Renrebex.FunNetwork.GlobalLogic;
-using Renrebex.FunNetwork.Wp8.Grid;
 using Newtonsoft.Json.Linq;
 using Renrebex.WinUtils.Utils;
 

@@ -1,7 +1,6 @@
 using System;
 using Windows.ApplicationModel.Email;
 using Windows.System;
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;
 

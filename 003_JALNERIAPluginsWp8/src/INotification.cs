@@ -1,10 +1,8 @@
 using Windows.Data.Json;
 using Windows.UI.Core;
 using Windows.UI.Notifications;
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;
-using Renrebex.WinUtils.Wrappers;
 
 namespace JALNERIA.Plugins.Wp8
 {

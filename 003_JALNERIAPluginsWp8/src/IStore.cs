@@ -1,5 +1,4 @@
 using System;
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.FunNetwork.Store;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;

@@ -1,4 +1,3 @@
-using Renrebex.FunNetwork.Ad;
 using Renrebex.WinUtils.Log;
 using System;
 

@@ -2,7 +2,6 @@ using System;
 
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Utils;
-using Renrebex.WinUtils.Utils.Data;
 
 namespace JALNERIA.Plugins.Wp8.Modules
 {

@@ -8,7 +8,6 @@ using Windows.Phone.Devices.Power;
 using Renrebex.FunNetwork.Data;
 
 using Renrebex.WinUtils;
-using Renrebex.WinUtils.Utils.Data;
 using Renrebex.WinUtils.Utils;
 
 #if FEATURE_UNITY_BUILD_WP8

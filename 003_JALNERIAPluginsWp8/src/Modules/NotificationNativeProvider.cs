@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 
 using Newtonsoft.Json;
-using Renrebex.FunNetwork.Micro;
 using Renrebex.WinUtils;
 using Renrebex.FunNetwork.Notifications;
 using Utils = Renrebex.WinUtils.Utils;

@@ -1,6 +1,5 @@
 using System;
 using Windows.Data.Json;
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.FunNetwork.Social;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;

@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.FunNetwork.Store;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json;

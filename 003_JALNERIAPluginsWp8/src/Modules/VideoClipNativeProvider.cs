@@ -1,4 +1,3 @@
-using Renrebex.FunNetwork.GlobalLogic;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;
 using System;

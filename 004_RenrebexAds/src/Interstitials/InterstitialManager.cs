@@ -4,11 +4,9 @@ using System.Collections.Generic;
 using Renrebex.FunNetwork.Utils;
 using Renrebex.WinUtils.Log;
 using Renrebex.WinUtils.Utils;
-using Renrebex.WinUtils.Utils.Reflection;
 using Windows.System.Threading;
 using Renrebex.FunNetwork;
 using Renrebex.WinUtils.Storage;
-using Renrebex.WinUtils.Utils.Extensions;
 using Renrebex.WinUtils;
 using Newtonsoft.Json.Linq;
 

@@ -1,7 +1,5 @@
 using System;
 using Renrebex.Ads;
-using Renrebex.Ads.Configuration;
-using Renrebex.Ads.Managers;
 using Renrebex.WinUtils.Log;
 using Windows.UI.Xaml;
 

@@ -1,6 +1,5 @@
 using System;
 using Renrebex.Ads;
-using Renrebex.Ads.Configuration;
 using Renrebex.Ads.VideoClips.Providers;
 
 namespace Renrebex.Ads.VideoClips

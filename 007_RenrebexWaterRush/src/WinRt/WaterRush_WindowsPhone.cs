@@ -8,7 +8,6 @@ using Renrebex.FunNetwork.Settings;
 using Renrebex.FunNetwork.Promo.Grid;
 using Renrebex.Ads.VideoClips;
 using Renrebex.Ads.VideoClips.Providers;
-using Renrebex.Ads.RateUs;
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Web;
 using JALNERIA.Plugins.Wp8;

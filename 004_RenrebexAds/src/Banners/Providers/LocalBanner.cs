@@ -9,7 +9,6 @@ using Windows.Storage;
 using Windows.Storage.Streams;
 using System.Threading.Tasks;
 using Renrebex.WinUtils;
-using Renrebex.WinUtils.Utils.Extensions;
 
 namespace Renrebex.Ads.Banners.Providers
 {

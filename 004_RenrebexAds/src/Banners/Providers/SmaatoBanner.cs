@@ -2,7 +2,6 @@ using System;
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Log;
 using Renrebex.WinUtils.Utils;
-using Renrebex.WinUtils.Utils.Extensions;
 using SOMAWP81;
 using Windows.UI.Xaml;
 
