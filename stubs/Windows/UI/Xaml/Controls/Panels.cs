@@ -73,6 +73,10 @@ namespace Windows.UI.Xaml.Controls
             get { return content; }
             set
             {
+                if (value is FrameworkElement added && added.Parent != null && !ReferenceEquals(added, content))
+                {
+                    throw new InvalidOperationException("Element is already the child of another element.");
+                }
                 if (content is FrameworkElement old)
                 {
                     old.Parent = null;
@@ -81,7 +85,6 @@ namespace Windows.UI.Xaml.Controls
                 content = value;
                 if (value is FrameworkElement element)
                 {
-                    if (element.Parent != null) throw new InvalidOperationException("Element is already the child of another element.");
                     element.Parent = this;
                     element.RaiseLoaded();
                 }
@@ -98,6 +101,10 @@ namespace Windows.UI.Xaml.Controls
             get { return content; }
             set
             {
+                if (value is FrameworkElement added && added.Parent != null && !ReferenceEquals(added, content))
+                {
+                    throw new InvalidOperationException("Element is already the child of another element.");
+                }
                 if (content is FrameworkElement old)
                 {
                     old.Parent = null;
@@ -106,7 +113,6 @@ namespace Windows.UI.Xaml.Controls
                 content = value;
                 if (value is FrameworkElement element)
                 {
-                    if (element.Parent != null) throw new InvalidOperationException("Element is already the child of another element.");
                     element.Parent = this;
                     element.RaiseLoaded();
                 }
