@@ -1,4 +1,3 @@
-using Windows.Data.Json;
 using Windows.UI.Core;
 using Windows.UI.Notifications;
 using Renrebex.WinUtils.Utils;

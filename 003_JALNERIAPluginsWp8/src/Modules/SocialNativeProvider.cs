@@ -1,5 +1,4 @@
 using System;
-using Windows.Data.Json;
 using Renrebex.FunNetwork.Social;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json.Linq;
