@@ -6,7 +6,7 @@ namespace UnityEngine.Internal
 	/// to the collection interface for that element type. If the object is not that kind of
 	/// collection, the cast throws InvalidCastException.
 	/// </summary>
-	public static class CollectionBridge
+	public static partial class CollectionBridge
 	{
 		/// <summary>
 		/// Returns a new handle to the boxed IsReadOnly flag, not the flag itself. The caller has

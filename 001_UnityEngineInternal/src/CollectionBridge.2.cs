@@ -18,7 +18,7 @@ namespace UnityEngine.Internal
 	/// The cast throws InvalidCastException if the handle refers to an object of any other type, so
 	/// a handle must only reach the helper named for its element type.
 	/// </summary>
-	public static class CollectionBridge
+	public static partial class CollectionBridge
 	{
 		public static unsafe long WebImageLoaderListReverseRange(long instance, long* args)
 		{

@@ -11,7 +11,7 @@ namespace UnityEngine.Internal {
     /// call ignores `instance` and takes its first operand from args[0]. Results, including bools
     /// and ints, come back boxed behind a new handle. Methods with no result return -1 instead.
     /// </summary>
-    public static class CollectionBridge {
+    public static partial class CollectionBridge {
         
         public static unsafe long MethodIsPrivate(long instance, long* args) {
             return GCHandledObjects.ObjectToGCHandle(((MethodBase)(GCHandledObjects.GCHandleToObject(instance))).IsPrivate);

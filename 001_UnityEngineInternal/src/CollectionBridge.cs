@@ -7,6 +7,7 @@ using UnityEngine.Networking;
 using UnityEngine.Networking.Match;
 using UnityEngine.Rendering;
 
+namespace UnityEngine.Internal;
 public static partial class CollectionBridge
 {
 /// <summary>

@@ -82,6 +82,11 @@ namespace Renrebex.FunNetwork.Data
         public string DevelopmentServerUrl { get; private set; }
 
         /// <summary>
+        /// Where Google Analytics hits are posted.
+        /// </summary>
+        public string GoogleAnalyticsUrl { get; private set; }
+
+        /// <summary>
         /// Settings must be set first. Throws when the settings file is missing or unreadable.
         /// </summary>
         public void Init()
@@ -107,6 +112,7 @@ namespace Renrebex.FunNetwork.Data
             ServerUrl = settings.Value<string>("ServerUrl");
             ServerFallbackUrl = settings.Value<string>("ServerFallbackUrl");
             DevelopmentServerUrl = settings.Value<string>("DevelopmentServerUrl");
+            GoogleAnalyticsUrl = settings.Value<string>("GoogleAnalyticsUrl");
 
             Logger.DebugT(Tag, "Inited: version={0}, update={1}, server={2}", ApplicationVersion, IsUpdateState, ServerUrl);
         }

@@ -2,6 +2,9 @@ using System;
 
 namespace SQLite
 {
+    /// <summary>
+    /// Flag values combine by bitwise OR, so AllImplicit = ImplicitPK | ImplicitIndex = 1 | 2 = 3.
+    /// </summary>
     [Flags]
     public enum CreateFlags
     {

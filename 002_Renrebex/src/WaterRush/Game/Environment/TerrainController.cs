@@ -247,7 +247,7 @@ namespace Renrebex.WaterRush.Game.Environment
         /// </summary>
         private bool SpawnPalmBundleOrFinish(GameObject positionPlaceholder, CoastlineConfiguration riverBedConfig, ref float treeLinePosition, bool left)
         {
-            int i = UnityEngine.Random.Range(0, CachedPalmTrees.Count - 1);
+            int i = UnityEngine.Random.Range(0, CachedPalmTrees.Count);
 
             // Gap between bundles is 1 to 3.8 units. The step is taken before the bounds check so
             // the overshoot carries into the next bed and the spacing holds across the seam.
@@ -280,7 +280,7 @@ namespace Renrebex.WaterRush.Game.Environment
         /// </summary>
         private CoastlineConfiguration SelectNextRiverBed()
         {
-            int index = (int)(UnityEngine.Random.value * CachedRiverBeds.Length);
+            int index = UnityEngine.Random.Range(0, CachedRiverBeds.Length);
 
             if (CachedRiverBeds[index].Count == 0)
             {

@@ -208,6 +208,7 @@ namespace Renrebex.WaterRush.Game.Missions
 			numJumpOverPierMission = new CounterMission("numJumpOverPier", GoalStartJumpOver);
 			//assign counter
 			numJumpOverPierMission.CheckAchievedValue = () => StatisticsController.CurrentGameStatistics.NumJumpOverPier;
+			AddMission(numJumpOverPierMission, MissionType.Secondary);
 			
 			numJumpOverSubmarineMission = new CounterMission("numJumpOverSubmarine", GoalStartJumpOver);
 			//assign counter

@@ -40,18 +40,6 @@ namespace SQLite
 	using System.Collections.Generic;
 	using System.Runtime.InteropServices;
 	
-	/// <summary>
-	/// Flag values combine by bitwise OR, so AllImplicit = ImplicitPK | ImplicitIndex = 1 | 2 = 3.
-	/// </summary>
-	[Flags]
-	public enum CreateFlags
-	{
-		None = 0,
-		ImplicitPK = 1,
-		ImplicitIndex = 2,
-		AllImplicit = 3,
-		AutoIncPK = 4,
-	}
 	public enum NotifyTableChangedAction
 	{
 		Insert = 0,

@@ -1,7 +1,5 @@
 using System;
 
-using O7.Core;
-using JALNERIA.Plugins.Wp8;
 using Renrebex.Bee7;
 using Renrebex.Common;
 using Renrebex.Event;

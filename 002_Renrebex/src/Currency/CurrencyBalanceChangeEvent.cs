@@ -1,0 +1,9 @@
+namespace Renrebex.Currency
+{
+	/// <summary>
+	/// A change of the coin balance (the native engine builds it by default value).
+	/// </summary>
+	public struct CurrencyBalanceChangeEvent
+	{
+	}
+}

@@ -1,0 +1,10 @@
+namespace Renrebex.Currency
+{
+	/// <summary>
+	/// The player's coins.
+	/// </summary>
+	public class CurrencyState
+	{
+		public int Balance;
+	}
+}

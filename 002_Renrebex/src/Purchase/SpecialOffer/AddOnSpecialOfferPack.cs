@@ -1,0 +1,15 @@
+namespace Renrebex.Purchase.SpecialOffer
+{
+	/// <summary>
+	/// Holds no state or behaviour yet: the engine bridge (001) names it only as a collection element.
+	/// </summary>
+	public class AddOnSpecialOfferPack
+	{
+		/// <summary>
+		/// Holds no state or behaviour yet: the engine bridge (001) names it only as a collection element.
+		/// </summary>
+		public class Item
+		{
+		}
+	}
+}

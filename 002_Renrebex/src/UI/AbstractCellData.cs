@@ -1,0 +1,9 @@
+namespace Renrebex.UI
+{
+	/// <summary>
+	/// Holds no state or behaviour yet: the engine bridge (001) names it only as a collection element.
+	/// </summary>
+	public class AbstractCellData
+	{
+	}
+}
