@@ -7,7 +7,6 @@ using Renrebex.Ads.Interstitials.Providers;
 using Renrebex.FunNetwork.Data;
 using JALNERIA.Plugins.Wp8;
 using JALNERIA.Plugins.Wp8.Modules;
-using Windows.ApplicationModel.Resources;
 using Windows.UI.Xaml;
 using Windows.UI.Xaml.Controls;
 
