@@ -28,7 +28,7 @@ namespace WaterRush.Tests.FunNetwork
             frame = ShowFrame();
             frame.Navigated += (s, e) => shown.Add(e.SourcePageType.Name);
             settings.OpenSettingsDialog();
-            WaitUntil(() => frame.Content is SettingsPage);
+            WaitUntil(() => frame.Content is SettingsPage && ((SettingsPage)frame.Content).Content != null);
             return (StackPanel)((SettingsPage)frame.Content).Content;
         }
 
@@ -39,7 +39,7 @@ namespace WaterRush.Tests.FunNetwork
             lock (EmailManager.Composed) before = EmailManager.Composed.Count;
             OnUi(() => panel.Children.OfType<Button>().Single(b => (string)b.Content == button).RaiseClick());
             WaitUntil(() => { lock (EmailManager.Composed) return EmailManager.Composed.Count > before; });
-            WaitUntil(() => frame.Content is SettingsPage);
+            WaitUntil(() => frame.Content is SettingsPage && ((SettingsPage)frame.Content).Content != null);
             Assert.Equal(new[] { "SettingsPage", "MailPage", "SettingsPage" }, shown);
             lock (EmailManager.Composed) return EmailManager.Composed.Last();
         }
@@ -63,7 +63,7 @@ namespace WaterRush.Tests.FunNetwork
             OnUi(() => frame.GoBack());
             settings.OpenSettingsDialog();
 
-            WaitUntil(() => frame.Content is SettingsPage);
+            WaitUntil(() => frame.Content is SettingsPage && ((SettingsPage)frame.Content).Content != null);
             Assert.Same(panel, ((SettingsPage)frame.Content).Content);
             Assert.Same(frame.Content, panel.Parent);
         }

@@ -1,5 +1,7 @@
 using JALNERIA.Plugins.Wp8;
 using JALNERIA.Plugins.Wp8.Modules;
+using Renrebex.FunNetwork.Data;
+using Renrebex.FunNetwork.Social;
 using Renrebex.WinUtils;
 
 namespace WaterRush.Tests.Game
@@ -9,14 +11,23 @@ namespace WaterRush.Tests.Game
         protected CommonNativeProvider Common;
         protected NotificationNativeProvider Notifications;
         protected TestGridProvider Grid;
+        protected AdNativeProvider Ads;
+        protected VideoClipNativeProvider VideoClips;
+        protected SocialNativeProvider Social;
+        protected TestBigQueryProvider BigQuery;
 
         /// <summary>The host's common and notification providers, and a grid provider handing out the test's grid.</summary>
         partial void SetUpNativeProviders()
         {
             DeviceManager.Current.Initialize();
-            UnityCommon.CommonNativeProvider = Common = new CommonNativeProvider();
+            UnityCommon.CommonNativeProvider = Common = new CommonNativeProvider { UserData = new UserData() };
             UnityCommon.NotificationNativeProvider = Notifications = new NotificationNativeProvider();
             UnityCommon.GridNativeProvider = Grid = new TestGridProvider();
+            UnityCommon.AdNativeProvider = Ads = new AdNativeProvider();
+            UnityCommon.VideoClipNativeProvider = VideoClips = new VideoClipNativeProvider();
+            VideoClips.StartLoadingVideoClipCallback += () => { };
+            UnityCommon.SocialNativeProvider = Social = new SocialNativeProvider { FacebookProvider = new FacebookProvider() };
+            UnityCommon.BigQueryNativeProvider = BigQuery = new TestBigQueryProvider();
         }
     }
 
@@ -35,5 +46,14 @@ namespace WaterRush.Tests.Game
         public bool OpenGridView() { return false; }
         public void GetData(string urlName) { }
         public void GetImage(string urlName) { }
+    }
+
+    /// <summary>A BigQuery provider keeping the events the game adds.</summary>
+    public class TestBigQueryProvider : IBigQueryMgr
+    {
+        public readonly System.Collections.Generic.List<string> Events = new System.Collections.Generic.List<string>();
+
+        public void AddEvent(string jsonData) { Events.Add(jsonData); }
+        public void SendEventsToBackend(bool forceNotEnough, bool forceNoGrid) { }
     }
 }

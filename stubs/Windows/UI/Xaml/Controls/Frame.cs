@@ -1,6 +1,6 @@
 // Stand-in for the phone runtime: page navigation. Navigate creates the page, calls OnNavigatedFrom on the
-// page it leaves and OnNavigatedTo on the new one, keeps the back stack, and raises the frame's Loaded once
-// a navigation has finished.
+// page it leaves and OnNavigatedTo on the new one, keeps the back stack (with its pages, which going back
+// shows again, as cached pages are), and raises the frame's Loaded once a navigation has finished.
 namespace Windows.UI.Xaml.Controls
 {
     using global::System;
@@ -33,9 +33,9 @@ namespace Windows.UI.Xaml.Controls
         {
             if (CurrentSourcePageType != null)
             {
-                backStack.Add(new PageStackEntry(CurrentSourcePageType, currentParameter));
+                backStack.Add(new PageStackEntry(CurrentSourcePageType, currentParameter) { Page = Content as Page });
             }
-            Show(sourcePageType, parameter, NavigationMode.New);
+            Show(sourcePageType, parameter, NavigationMode.New, null);
             return true;
         }
 
@@ -47,17 +47,17 @@ namespace Windows.UI.Xaml.Controls
             }
             var entry = backStack[backStack.Count - 1];
             backStack.RemoveAt(backStack.Count - 1);
-            Show(entry.SourcePageType, entry.Parameter, NavigationMode.Back);
+            Show(entry.SourcePageType, entry.Parameter, NavigationMode.Back, entry.Page);
         }
 
-        private void Show(Type pageType, object parameter, NavigationMode mode)
+        private void Show(Type pageType, object parameter, NavigationMode mode, Page cached)
         {
             var oldPage = Content as Page;
             if (oldPage != null)
             {
                 oldPage.NavigatedFrom(new NavigationEventArgs(pageType, parameter, mode, oldPage));
             }
-            var page = (Page)Activator.CreateInstance(pageType);
+            var page = cached ?? (Page)Activator.CreateInstance(pageType);
             page.Frame = this;
             CurrentSourcePageType = pageType;
             currentParameter = parameter;
@@ -79,6 +79,8 @@ namespace Windows.UI.Xaml.Controls
 
         public Type SourcePageType { get; private set; }
         public object Parameter { get; private set; }
+
+        internal Page Page { get; set; }
     }
 
     public class Page : UserControl

@@ -1,0 +1,109 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
+using GameServer;
+using Newtonsoft.Json.Linq;
+using Renrebex.FunNetwork.Data;
+using Renrebex.WaterRush;
+using Renrebex.WaterRush.WinRt;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Windows.UI.Xaml.Controls;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace WaterRush.Tests.App
+{
+    /// <summary>
+    /// Starts the program once, as its entry point does, over a fresh app data folder and the
+    /// game-server stand-in, and ends it when the tests of the collection are done.
+    /// </summary>
+    public sealed class AppFixture : IDisposable
+    {
+        public readonly string AppDataFolder = Path.Combine(Path.GetTempPath(), "waterrush-app-" + Guid.NewGuid().ToString("N"));
+        public readonly Server Server;
+        private readonly Thread program;
+
+        public AppFixture()
+        {
+            Directory.CreateDirectory(AppDataFolder);
+            Environment.SetEnvironmentVariable(Windows.Storage.ApplicationData.FolderVariable, AppDataFolder);
+            string serverData = Path.Combine(AppDataFolder, "server");
+            Directory.CreateDirectory(serverData);
+            foreach (var file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
+            {
+                File.Copy(file, Path.Combine(serverData, Path.GetFileName(file)));
+            }
+            var socket = new TcpListener(IPAddress.Loopback, 0);
+            socket.Start();
+            int port = ((IPEndPoint)socket.LocalEndpoint).Port;
+            socket.Stop();
+            Server = new Server(port, serverData);
+            Server.Start();
+            string settings = Path.Combine(AppDataFolder, "settings.json");
+            File.WriteAllText(settings, new JObject
+            {
+                ["ServerUrl"] = Server.BaseUrl,
+                ["ServerFallbackUrl"] = Server.BaseUrl,
+                ["DevelopmentServerUrl"] = Server.BaseUrl,
+                ["GoogleAnalyticsUrl"] = Server.BaseUrl + "/ga/batch"
+            }.ToString());
+            Environment.SetEnvironmentVariable(AppData.SettingsFileVariable, settings);
+            Window.Current.Content = null;
+
+            program = new Thread(() => Renrebex.WaterRush.App.Main(new string[0])) { IsBackground = true, Name = "Program" };
+            program.Start();
+            WaitUntil(() => WrAppContext.Instance != null && Frame != null && Frame.Content is MainPage && Context.GridManager.GridJson != null && Context.GridHtmlManager.GridHtmlUri != null);
+        }
+
+        internal WrAppContext Context
+        {
+            get { return WrAppContext.Instance; }
+        }
+
+        public Frame Frame
+        {
+            get { return Window.Current.Content as Frame; }
+        }
+
+        /// <summary>Points the process back at the app's folders (other test classes move them).</summary>
+        public void Use()
+        {
+            Environment.SetEnvironmentVariable(Windows.Storage.ApplicationData.FolderVariable, AppDataFolder);
+            Environment.SetEnvironmentVariable(AppData.SettingsFileVariable, Path.Combine(AppDataFolder, "settings.json"));
+        }
+
+        public static void OnUi(Action action)
+        {
+            CoreWindow.GetForCurrentThread().Dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => action()).AsTask().Wait();
+        }
+
+        public static void WaitUntil(Func<bool> condition)
+        {
+            var end = DateTime.UtcNow.AddSeconds(15);
+            while (!condition())
+            {
+                Assert.True(DateTime.UtcNow < end, "timed out");
+                Thread.Sleep(20);
+            }
+        }
+
+        public void Dispose()
+        {
+            Application.Current.Exit();
+            program.Join(TimeSpan.FromSeconds(10));
+            UnityEngine.EngineLoop.Reset();
+            Server.Dispose();
+            Environment.SetEnvironmentVariable(AppData.SettingsFileVariable, null);
+            OnUi(() => Window.Current.Content = null);
+        }
+    }
+
+    [CollectionDefinition("App")]
+    public class AppCollection : ICollectionFixture<AppFixture>
+    {
+    }
+}

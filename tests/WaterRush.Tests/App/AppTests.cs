@@ -1,0 +1,111 @@
+using System;
+using System.Linq;
+using JALNERIA.Plugins.Wp8;
+using Renrebex.FunNetwork.Settings;
+using Renrebex.WaterRush;
+using Renrebex.WinUtils;
+using Renrebex.WinUtils.Utils;
+using UnityPlayer;
+using Windows.Phone.UI.Input;
+using Windows.UI.Core;
+using Windows.UI.Xaml;
+using Xunit;
+using Assert = Xunit.Assert;
+
+namespace WaterRush.Tests.App
+{
+    [Collection("App")]
+    public class AppTests
+    {
+        private readonly AppFixture app;
+
+        public AppTests(AppFixture app)
+        {
+            this.app = app;
+            app.Use();
+        }
+
+        private int GridRequests
+        {
+            get { return app.Server.Received.Count(line => line.StartsWith("POST /rest/talkingFriends/v3/wp/")); }
+        }
+
+        [Fact]
+        public void StartPublishesEveryProviderAndRequestsTheGridWithTheGamesParameter()
+        {
+            var context = app.Context;
+            Assert.Same(context.AppNativeProvider, UnityCommon.AppNativeProvider);
+            Assert.Same(context.CommonNativeProvider, UnityCommon.CommonNativeProvider);
+            Assert.Same(context.AudioNativeProvider, UnityCommon.AudioManager);
+            Assert.Same(context.BigQueryNativeProvider, UnityCommon.BigQueryNativeProvider);
+            Assert.Same(context.GoogleAnalyticsNativeProvider, UnityCommon.GoogleAnalyticsNativeProvider);
+            Assert.Same(context.GridNativeProvider, UnityCommon.GridNativeProvider);
+            Assert.Same(context.NewsNativeProvider, UnityCommon.NewsNativeProvider);
+            Assert.Same(context.MailNativeProvider, UnityCommon.MailNativeProvider);
+            Assert.Same(context.NotificationNativeProvider, UnityCommon.NotificationNativeProvider);
+            Assert.Same(context.AdNativeProvider, UnityCommon.AdNativeProvider);
+            Assert.Same(context.StoreNativeProvider, UnityCommon.StoreNativeProvider);
+            Assert.Same(context.SocialNativeProvider, UnityCommon.SocialNativeProvider);
+            Assert.Same(context.VideoClipNativeProvider, UnityCommon.VideoClipNativeProvider);
+            Assert.NotNull(AppCallbacks.Instance);
+
+            string request = app.Server.Received.First(line => line.StartsWith("POST /rest/talkingFriends/v3/wp/"));
+            Assert.Contains("plv=1.0", request);
+            Assert.Contains("uid=" + DeviceManager.Current.UID, request);
+        }
+
+        [Fact]
+        public void DeactivateAndActivatePauseAndResumeTheSessionAndRecheckTheGrid()
+        {
+            var context = app.Context;
+            int sessions = 0;
+            context.AppSession.NewSessionPause = TimeSpan.Zero;
+            context.AppSession.OnNewSession += (previous, pause, id) => sessions++;
+            new IsolatedStorageProperty<long>("LastGridRefreshTime").Value = 0;
+            new IsolatedStorageProperty<long>("NextGridRefreshTime").Clear();
+            int requests = GridRequests;
+
+            CoreWindow.GetForCurrentThread().RaiseActivated(CoreWindowActivationState.Deactivated);
+            CoreWindow.GetForCurrentThread().RaiseActivated(CoreWindowActivationState.CodeActivated);
+
+            Assert.Equal(1, sessions);
+            AppFixture.WaitUntil(() => GridRequests == requests + 1);
+        }
+
+        [Fact]
+        public void SettingsDialogOpensWhenTheGameAsksAndBackReturnsToTheGame()
+        {
+            UnityCommon.CommonNativeProvider.ShowSettingsActivity();
+            AppFixture.WaitUntil(() => app.Frame.Content is SettingsPage);
+            Assert.True(AppCallbacks.Instance.IsPaused);
+
+            bool handled = false;
+            AppFixture.OnUi(() => handled = HardwareButtons.RaiseBackPressed());
+            Assert.True(handled);
+            Assert.IsType<MainPage>(app.Frame.Content);
+            Assert.False(AppCallbacks.Instance.IsPaused);
+
+            AppFixture.OnUi(() => handled = HardwareButtons.RaiseBackPressed());
+            Assert.False(handled);
+        }
+
+        [Fact]
+        public void TappedReminderReachesAppActivationAndPushLaunchReachesNotifications()
+        {
+            string activation = null;
+            string pushStart = null;
+            UnityCommon.AppNativeProvider.OnAppActivation += payload => activation = payload;
+            UnityCommon.NotificationNativeProvider.OnPushNotificationStart += payload => pushStart = payload;
+
+            UnityCommon.NotificationNativeProvider.SetReminder("shortReminder", "Ride again", DateTime.Now.AddDays(1), false);
+            var toast = Windows.UI.Notifications.ToastNotificationManager.CreateToastNotifier().GetScheduledToastNotifications().Last();
+            toast.Tap();
+            Assert.Contains("\"id\": \"shortReminder\"", activation);
+            Assert.Contains("\"notificationType\": \"local\"", activation);
+
+            Application.Current.Launch(StringUtils.ToBase64("{\"notificationType\":\"push\",\"pnd\":\"7\"}"));
+            Assert.Contains("\"pnd\":\"7\"", pushStart);
+            Assert.Contains("\"id\":\"remote-7\"", pushStart);
+        }
+    }
+}
