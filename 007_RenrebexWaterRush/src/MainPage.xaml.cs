@@ -52,6 +52,7 @@ namespace Renrebex.WaterRush
             AppCallbacks.SetBridge(new WinRTBridge.WinRTBridge());
             AppCallbacks.SetSwapChainPanel(SwapChainPanel);
             AppCallbacks.SetCoreWindowEvents(Window.Current.CoreWindow);
+            WrScenes.Register();
             AppCallbacks.InitializeD3DXAML();
 
         }

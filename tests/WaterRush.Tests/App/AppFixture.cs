@@ -25,6 +25,8 @@ namespace WaterRush.Tests.App
     {
         public readonly string AppDataFolder = Path.Combine(Path.GetTempPath(), "waterrush-app-" + Guid.NewGuid().ToString("N"));
         public readonly Server Server;
+        /// <summary>The splash progress values the game reported, in order.</summary>
+        public readonly System.Collections.Generic.List<float> SplashProgress = new System.Collections.Generic.List<float>();
         private readonly Thread program;
 
         public AppFixture()
@@ -56,6 +58,9 @@ namespace WaterRush.Tests.App
 
             program = new Thread(() => Renrebex.WaterRush.App.Main(new string[0])) { IsBackground = true, Name = "Program" };
             program.Start();
+            // The game reports its progress once the player runs, after the launch has finished.
+            Assert.True(SpinWait.SpinUntil(() => WrAppContext.Instance != null && WrAppContext.Instance.CommonNativeProvider != null, 15000));
+            Context.CommonNativeProvider.OnSplashScreenProgressEvent += value => { lock (SplashProgress) SplashProgress.Add(value); };
             WaitUntil(() => WrAppContext.Instance != null && Frame != null && Frame.Content is MainPage && Context.GridManager.GridJson != null && Context.GridHtmlManager.GridHtmlUri != null);
         }
 

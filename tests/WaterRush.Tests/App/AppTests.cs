@@ -55,6 +55,22 @@ namespace WaterRush.Tests.App
         }
 
         [Fact]
+        public void GameStartsUpInsideTheProgramAndHidesTheSplash()
+        {
+            AppFixture.WaitUntil(() => Renrebex.WaterRush.Main.Instance != null && !Renrebex.WaterRush.Main.Instance.GameStateManager.BlockUpdatesOnStart);
+            AppFixture.WaitUntil(() => UnityEngine.Object.FindObjectOfType<StartUpController>() == null);
+
+            lock (app.SplashProgress)
+            {
+                Assert.Equal(new[] { 0.34, 0.67, 1 }, app.SplashProgress.Select(value => Math.Round(value, 2)).Where(value => value > 0));
+            }
+            Assert.Equal("Home", UnityEngine.Application.loadedLevelName);
+            Assert.NotNull(UnityEngine.Object.FindObjectOfType<Renrebex.WaterRush.Game.Environment.TerrainController>());
+            var mainGrid = (Windows.UI.Xaml.Controls.Grid)((MainPage)app.Frame.Content).Content;
+            AppFixture.WaitUntil(() => !mainGrid.Children.OfType<Windows.UI.Xaml.FrameworkElement>().Any(child => child.Name == "ExtendedSplashGrid"));
+        }
+
+        [Fact]
         public void DeactivateAndActivatePauseAndResumeTheSessionAndRecheckTheGrid()
         {
             var context = app.Context;
@@ -65,11 +81,18 @@ namespace WaterRush.Tests.App
             new IsolatedStorageProperty<long>("NextGridRefreshTime").Clear();
             int requests = GridRequests;
 
+            var notifier = Windows.UI.Notifications.ToastNotificationManager.CreateToastNotifier();
+            AppFixture.WaitUntil(() => Renrebex.WaterRush.Main.Instance != null);
+
+            // The game hears the pause too: its reminders are set, and cleared on resume.
+            UnityCommon.NotificationNativeProvider.ClearAllReminders();
             CoreWindow.GetForCurrentThread().RaiseActivated(CoreWindowActivationState.Deactivated);
+            AppFixture.WaitUntil(() => notifier.GetScheduledToastNotifications().Count == 2);
             CoreWindow.GetForCurrentThread().RaiseActivated(CoreWindowActivationState.CodeActivated);
 
             Assert.Equal(1, sessions);
             AppFixture.WaitUntil(() => GridRequests == requests + 1);
+            AppFixture.WaitUntil(() => !notifier.GetScheduledToastNotifications().Any());
         }
 
         [Fact]

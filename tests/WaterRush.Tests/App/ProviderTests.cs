@@ -162,12 +162,12 @@ namespace WaterRush.Tests.App
             VungleSDK.AdFactory.Fill = true;
             try
             {
-                var available = new TaskCompletionSource<string>();
+                // The game listens for clips itself (its VideoClipManager, from the start-up).
                 var completed = new TaskCompletionSource<string>();
-                UnityCommon.VideoClipNativeProvider.OnVideoClipAvailable += json => available.TrySetResult(json);
                 UnityCommon.VideoClipNativeProvider.OnVideoClipCompletion += json => completed.TrySetResult(json);
                 UnityCommon.VideoClipNativeProvider.StartLoadingVideoClip();
-                Assert.Contains("\"amount\":\"50\"", Wait(available));
+                AppFixture.WaitUntil(() => Renrebex.WaterRush.Main.Instance != null && Renrebex.WaterRush.Main.Instance.VideoClipManager.VideoClipData != null);
+                Assert.Equal("50", Renrebex.WaterRush.Main.Instance.VideoClipManager.VideoClipData["amount"].Value);
                 UnityCommon.VideoClipNativeProvider.StartShowingVideoClip();
                 Assert.Equal("{\"VungleClips\":\"50\"}", Wait(completed));
                 AppFixture.WaitUntil(() => app.Frame.Content is MainPage);

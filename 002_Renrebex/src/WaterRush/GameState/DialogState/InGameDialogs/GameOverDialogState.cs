@@ -1,5 +1,6 @@
 using System;
 
+using JALNERIA.Plugins.Wp8;
 using Renrebex.Bee7;
 using Renrebex.Common;
 using Renrebex.Event;
