@@ -1,8 +1,6 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
 using System.Threading;
 using GameServer;
 using Newtonsoft.Json.Linq;
@@ -33,18 +31,7 @@ namespace WaterRush.Tests.App
         {
             Directory.CreateDirectory(AppDataFolder);
             Environment.SetEnvironmentVariable(Windows.Storage.ApplicationData.FolderVariable, AppDataFolder);
-            string serverData = Path.Combine(AppDataFolder, "server");
-            Directory.CreateDirectory(serverData);
-            foreach (var file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-            {
-                File.Copy(file, Path.Combine(serverData, Path.GetFileName(file)));
-            }
-            var socket = new TcpListener(IPAddress.Loopback, 0);
-            socket.Start();
-            int port = ((IPEndPoint)socket.LocalEndpoint).Port;
-            socket.Stop();
-            Server = new Server(port, serverData);
-            Server.Start();
+            Server = WaterRush.Tests.FunNetwork.FunNetworkTest.StartServer(Path.Combine(AppDataFolder, "server"));
             string settings = Path.Combine(AppDataFolder, "settings.json");
             File.WriteAllText(settings, new JObject
             {

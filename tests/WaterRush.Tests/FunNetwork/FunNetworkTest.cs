@@ -35,13 +35,7 @@ namespace WaterRush.Tests.FunNetwork
         protected FunNetworkTest()
         {
             ServerData = Path.Combine(AppDataFolder, "server");
-            Directory.CreateDirectory(ServerData);
-            foreach (var file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
-            {
-                File.Copy(file, Path.Combine(ServerData, Path.GetFileName(file)));
-            }
-            Server = new Server(FreePort(), ServerData);
-            Server.Start();
+            Server = StartServer(ServerData);
             WriteSettings(Server.BaseUrl, Server.BaseUrl);
             DeviceManager.Current.Initialize();
         }
@@ -126,7 +120,20 @@ namespace WaterRush.Tests.FunNetwork
             }
         }
 
-        protected static int FreePort()
+        /// <summary>The game-server stand-in on a free local port, over a copy of its data folder.</summary>
+        internal static Server StartServer(string serverData)
+        {
+            Directory.CreateDirectory(serverData);
+            foreach (var file in Directory.GetFiles(Path.Combine(AppContext.BaseDirectory, "data")))
+            {
+                File.Copy(file, Path.Combine(serverData, Path.GetFileName(file)));
+            }
+            var server = new Server(FreePort(), serverData);
+            server.Start();
+            return server;
+        }
+
+        protected internal static int FreePort()
         {
             var socket = new TcpListener(IPAddress.Loopback, 0);
             socket.Start();

@@ -62,6 +62,26 @@ namespace Windows.UI.Xaml.Controls
         public Media.Brush Background { get; set; }
         public double FontSize { get; set; } = 15;
         public bool IsEnabled { get; set; } = true;
+
+        /// <summary>Takes the new content as this control's only child in place of the old one.</summary>
+        internal void Replace<T>(ref T content, T value) where T : class
+        {
+            if (value is FrameworkElement added && added.Parent != null && !ReferenceEquals(added, content))
+            {
+                throw new InvalidOperationException("Element is already the child of another element.");
+            }
+            if (content is FrameworkElement old)
+            {
+                old.Parent = null;
+                old.RaiseUnloaded();
+            }
+            content = value;
+            if (value is FrameworkElement element)
+            {
+                element.Parent = this;
+                element.RaiseLoaded();
+            }
+        }
     }
 
     public class ContentControl : Control
@@ -71,24 +91,7 @@ namespace Windows.UI.Xaml.Controls
         public object Content
         {
             get { return content; }
-            set
-            {
-                if (value is FrameworkElement added && added.Parent != null && !ReferenceEquals(added, content))
-                {
-                    throw new InvalidOperationException("Element is already the child of another element.");
-                }
-                if (content is FrameworkElement old)
-                {
-                    old.Parent = null;
-                    old.RaiseUnloaded();
-                }
-                content = value;
-                if (value is FrameworkElement element)
-                {
-                    element.Parent = this;
-                    element.RaiseLoaded();
-                }
-            }
+            set { Replace(ref content, value); }
         }
     }
 
@@ -99,24 +102,7 @@ namespace Windows.UI.Xaml.Controls
         public UIElement Content
         {
             get { return content; }
-            set
-            {
-                if (value is FrameworkElement added && added.Parent != null && !ReferenceEquals(added, content))
-                {
-                    throw new InvalidOperationException("Element is already the child of another element.");
-                }
-                if (content is FrameworkElement old)
-                {
-                    old.Parent = null;
-                    old.RaiseUnloaded();
-                }
-                content = value;
-                if (value is FrameworkElement element)
-                {
-                    element.Parent = this;
-                    element.RaiseLoaded();
-                }
-            }
+            set { Replace(ref content, value); }
         }
     }
 
