@@ -56,9 +56,11 @@ namespace WaterRush.Tests.Ads
             // The local banner shows first; after 2 s the grid's first provider (Smaato) is asked,
             // answers no fill, and the local banner is loaded again.
             WaitUntil(() => Shown(control) == "Local");
+            int localShown = 1;
+            OnUi(() => ((FrameworkElement)((Grid)((Grid)control.Content).Children[0]).Children[0]).Loaded += (s, e) => localShown++);
             WaitUntil(() => banners.ActiveAdItems.Count == 2 && banners.ActiveAdItems[0].Id == "Smaato");
-            System.Threading.Thread.Sleep(2600);
-            WaitUntil(() => Shown(control) == "Local");
+            WaitUntil(() => localShown == 2);
+            Assert.Equal("Local", Shown(control));
             Assert.Equal(new[] { "Smaato", "Local" }, banners.ActiveAdItems.Select(i => i.Id));
             Assert.Equal(15, new Renrebex.WinUtils.IsolatedStorageProperty<int>("FN.BannerManager.AdLoadTimeout").Value);
 

@@ -103,8 +103,8 @@ namespace WaterRush.Tests.App
             Assert.Equal(shown, NewsManager.LastShownTimestamp.ToDateTime());
             // News is offered from the second session on.
             app.Context.AppSession.NewSessionPause = TimeSpan.Zero;
-            Windows.UI.Core.CoreWindow.GetForCurrentThread().RaiseActivated(Windows.UI.Core.CoreWindowActivationState.Deactivated);
-            Windows.UI.Core.CoreWindow.GetForCurrentThread().RaiseActivated(Windows.UI.Core.CoreWindowActivationState.CodeActivated);
+            app.Context.AppSession.OnAppPause();
+            app.Context.AppSession.OnAppResume();
             AppFixture.WaitUntil(() => app.Context.NewsManager.IsNewsReady);
             Assert.True(UnityCommon.NewsNativeProvider.OpenNewsView());
             AppFixture.WaitUntil(() => app.Frame.Content is NewsPage);
