@@ -12,18 +12,6 @@ namespace WaterRush.Tests.FunNetwork
 {
     public class GoogleAnalyticsTests : FunNetworkTest
     {
-        private class HitParams : AbstractHitParams
-        {
-            public override int DevelBuildDimension { get { return 1; } }
-            public override int SampledDimension { get { return 2; } }
-            public override int ExperimentDimension { get { return 3; } }
-            public override int SplitIndexDimension { get { return 4; } }
-            public override int AdTypeDimension { get { return 33; } }
-            public override int AdImpressionsMetric { get { return 9; } }
-            public override int AdClicksMetric { get { return 4; } }
-            public override int NetworkStateDimension { get { return 38; } }
-        }
-
         [Fact]
         public void HitCarriesItsDimensionsAndReachesTheServerOnDispatch()
         {
@@ -32,7 +20,7 @@ namespace WaterRush.Tests.FunNetwork
             settings["GoogleAnalyticsUrl"] = Server.BaseUrl + "/ga/batch";
             File.WriteAllText(file, settings.ToString());
             AppData.Init();
-            var tracker = new GoogleAnalyticsTracker { AppData = AppData, UserData = UserData, HitParams = new HitParams(), GridManager = NewGridManager() };
+            var tracker = new GoogleAnalyticsTracker { AppData = AppData, UserData = UserData, HitParams = new Renrebex.WaterRush.WinRt.WrHitParams(), GridManager = NewGridManager() };
             tracker.Init();
             NetworkInformation.FlightMode = true;
 
