@@ -18,7 +18,13 @@ namespace Renrebex.WaterRush
             NativeAdLabelsGrid = new global::Windows.UI.Xaml.Controls.Grid { Name = "NativeAdLabelsGrid" };
             ExtendedSplashGrid = new global::Windows.UI.Xaml.Controls.Grid { Name = "ExtendedSplashGrid" };
             ExtendedSplashImage = new global::Windows.UI.Xaml.Controls.Image { Name = "ExtendedSplashImage" };
-            SplashProgressBar = new global::Renrebex.WaterRush.UI.UiProgressBar { Name = "SplashProgressBar" };
+            SplashProgressBar = new global::Renrebex.WaterRush.UI.UiProgressBar
+            {
+                Name = "SplashProgressBar",
+                BackgroundWidth = 400, BackgroundHeight = 60,
+                AlphaWidth = 380, AlphaHeight = 40, AlphaRadius = 20,
+                BarOffsetAt0 = -380, BarOffsetAt100 = 0
+            };
             InterstitialTB = new global::Windows.UI.Xaml.Controls.TextBlock { Name = "InterstitialTB" };
 
             SwapChainPanel.Children.Add(NativeAdLabelsGrid);

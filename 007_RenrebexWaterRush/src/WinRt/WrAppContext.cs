@@ -9,6 +9,7 @@ using Renrebex.FunNetwork.Promo.GridHtml;
 using Renrebex.FunNetwork.Promo.News;
 using Renrebex.FunNetwork.Settings;
 using Renrebex.FunNetwork.Mail;
+using Renrebex.FunNetwork.Migration;
 using Renrebex.FunNetwork.Notifications;
 using Renrebex.WinUtils;
 using Renrebex.WinUtils.Notification;
@@ -272,6 +273,10 @@ namespace Renrebex.WaterRush.WinRt
 		{
 			Logger.DebugT(Tag, "Initing context...");
 			{
+				// The older app's settings, its uid among them, are carried over before the device
+				// manager stores a uid of its own, after which the helper refuses.
+				MigrationHelper.CheckAndMigrateLocalSettingsDataAsync().Wait();
+
 				// Runs first because the later Init calls may depend on the device manager, for
 				// example the UI dispatch used by the ad provider.
 				DeviceManager.Current.Initialize();

@@ -25,6 +25,11 @@ namespace WaterRush.Tests.App
         public readonly Server Server;
         /// <summary>The splash progress values the game reported, in order.</summary>
         public readonly System.Collections.Generic.List<float> SplashProgress = new System.Collections.Generic.List<float>();
+        /// <summary>The splash bar, and its fill's offsets read on the UI thread as the game reports its progress.</summary>
+        public Renrebex.WaterRush.UI.UiProgressBar SplashBar;
+        public readonly System.Collections.Generic.List<double> SplashFill = new System.Collections.Generic.List<double>();
+        /// <summary>The uid the older app left in its settings file.</summary>
+        public const string OldAppUid = "987654321";
         private readonly Thread program;
 
         public AppFixture()
@@ -42,13 +47,41 @@ namespace WaterRush.Tests.App
             }.ToString());
             Environment.SetEnvironmentVariable(AppData.SettingsFileVariable, settings);
             Window.Current.Content = null;
+            using (var file = File.Create(Path.Combine(Windows.Storage.ApplicationData.Current.LocalFolder.Path, "__ApplicationSettings")))
+            {
+                byte[] knownTypes = System.Text.Encoding.UTF8.GetBytes(Environment.NewLine);
+                file.Write(knownTypes, 0, knownTypes.Length);
+                new System.Runtime.Serialization.DataContractSerializer(typeof(System.Collections.Generic.Dictionary<string, object>))
+                    .WriteObject(file, new System.Collections.Generic.Dictionary<string, object> { { "uidSL", OldAppUid } });
+            }
+            // A new process has a device manager of its own, which has read no uid yet.
+            typeof(Renrebex.WinUtils.DeviceManager).GetField("deviceManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
+                .SetValue(null, new Lazy<Renrebex.WinUtils.IDeviceManager>(() => new Renrebex.WinUtils.WinRTDeviceManager()));
 
             program = new Thread(() => Renrebex.WaterRush.App.Main(new string[0])) { IsBackground = true, Name = "Program" };
             program.Start();
             // The game reports its progress once the player runs, after the launch has finished.
             Assert.True(SpinWait.SpinUntil(() => WrAppContext.Instance != null && WrAppContext.Instance.CommonNativeProvider != null, 15000));
-            Context.CommonNativeProvider.OnSplashScreenProgressEvent += value => { lock (SplashProgress) SplashProgress.Add(value); };
+            Context.CommonNativeProvider.OnSplashScreenProgressEvent += value =>
+            {
+                lock (SplashProgress) SplashProgress.Add(value);
+                Window.Current.Dispatcher.RunAsync(CoreDispatcherPriority.Normal, () =>
+                {
+                    SplashBar = SplashBar ?? ((Grid)((MainPage)Frame.Content).Content).Children.OfType<Grid>().SelectMany(grid => grid.Children).OfType<Renrebex.WaterRush.UI.UiProgressBar>().Single();
+                    lock (SplashFill) SplashFill.Add(FillTransform.TranslateX);
+                });
+            };
             WaitUntil(() => WrAppContext.Instance != null && Frame != null && Frame.Content is MainPage && Context.GridManager.GridJson != null && Context.GridHtmlManager.GridHtmlUri != null);
+        }
+
+        /// <summary>The transform that slides the splash bar's fill image.</summary>
+        public Windows.UI.Xaml.Media.CompositeTransform FillTransform
+        {
+            get
+            {
+                var bar = (Grid)((Grid)SplashBar.Content).Children[1];
+                return (Windows.UI.Xaml.Media.CompositeTransform)((Windows.UI.Xaml.Shapes.Rectangle)bar.Children[1]).Fill.Transform;
+            }
         }
 
         internal WrAppContext Context

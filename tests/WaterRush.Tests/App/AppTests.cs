@@ -55,6 +55,14 @@ namespace WaterRush.Tests.App
         }
 
         [Fact]
+        public async System.Threading.Tasks.Task StartCarriesTheOlderAppsUidOverOnce()
+        {
+            string request = app.Server.Received.First(line => line.StartsWith("POST /rest/talkingFriends/v3/wp/"));
+            Assert.Contains("uid=" + AppFixture.OldAppUid + "&", request);
+            Assert.False(await Renrebex.FunNetwork.Migration.MigrationHelper.CheckAndMigrateLocalSettingsDataAsync());
+        }
+
+        [Fact]
         public void GameStartsUpInsideTheProgramAndHidesTheSplash()
         {
             AppFixture.WaitUntil(() => Renrebex.WaterRush.Main.Instance != null && !Renrebex.WaterRush.Main.Instance.GameStateManager.BlockUpdatesOnStart);
@@ -64,6 +72,16 @@ namespace WaterRush.Tests.App
             {
                 Assert.Equal(new[] { 0.34, 0.67, 1 }, app.SplashProgress.Select(value => Math.Round(value, 2)).Where(value => value > 0));
             }
+            // The fill slides from BarOffsetAt0 toward BarOffsetAt100, scaled to the bar's width.
+            var bar = app.SplashBar;
+            double scale = 480 / bar.BackgroundWidth, alphaOffset = (bar.BackgroundWidth - bar.AlphaWidth) / 2;
+            lock (app.SplashFill)
+            {
+                Assert.True(app.SplashFill.First() >= (bar.BarOffsetAt0 - alphaOffset) * scale);
+                Assert.Equal(app.SplashFill.OrderBy(offset => offset), app.SplashFill);
+                Assert.True(app.SplashFill.First() < app.SplashFill.Last());
+            }
+            AppFixture.OnUi(() => Assert.Equal((bar.BarOffsetAt100 - alphaOffset) * scale, app.FillTransform.TranslateX, 6));
             Assert.Equal("Home", UnityEngine.Application.loadedLevelName);
             Assert.NotNull(UnityEngine.Object.FindObjectOfType<Renrebex.WaterRush.Game.Environment.TerrainController>());
             var mainGrid = (Windows.UI.Xaml.Controls.Grid)((MainPage)app.Frame.Content).Content;

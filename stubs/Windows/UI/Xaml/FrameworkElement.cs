@@ -1,5 +1,6 @@
-// Stand-in for the phone runtime: the XAML element base classes, without layout or pixels. An element's
-// ActualWidth/ActualHeight are its Width/Height, or its parent's when unset.
+// Stand-in for the phone runtime: the XAML element base classes, without layout or pixels. Once an element is
+// in the window, its ActualWidth/ActualHeight are its Width/Height, or its parent's when unset (0 before),
+// and the layout pass after it enters the window raises its SizeChanged and its children's.
 namespace Windows.UI.Xaml
 {
     using global::System;
@@ -83,9 +84,22 @@ namespace Windows.UI.Xaml
             set { Size old = RenderSize; height = value; OnResized(old); }
         }
 
-        public double ActualWidth { get { return !double.IsNaN(width) ? width : Parent is FrameworkElement p ? p.ActualWidth : Window.Current.Bounds.Width; } }
+        public double ActualWidth { get { return !IsInWindow ? 0 : !double.IsNaN(width) ? width : Parent is FrameworkElement p ? p.ActualWidth : Window.Current.Bounds.Width; } }
 
-        public double ActualHeight { get { return !double.IsNaN(height) ? height : Parent is FrameworkElement p ? p.ActualHeight : Window.Current.Bounds.Height; } }
+        public double ActualHeight { get { return !IsInWindow ? 0 : !double.IsNaN(height) ? height : Parent is FrameworkElement p ? p.ActualHeight : Window.Current.Bounds.Height; } }
+
+        private bool IsInWindow
+        {
+            get
+            {
+                FrameworkElement root = this;
+                while (root.Parent is FrameworkElement parent) root = parent;
+                return ReferenceEquals(root, Window.Current.Content);
+            }
+        }
+
+        /// <summary>The elements this one holds.</summary>
+        internal virtual global::System.Collections.Generic.IEnumerable<object> Held { get { yield break; } }
 
         public Size RenderSize { get { return new Size(ActualWidth, ActualHeight); } }
 
@@ -119,6 +133,19 @@ namespace Windows.UI.Xaml
         public void RaiseSizeChanged(Size previousSize)
         {
             SizeChanged?.Invoke(this, new SizeChangedEventArgs(previousSize, RenderSize));
+        }
+
+        /// <summary>The element has joined a tree: in the window, the next layout pass sizes it and all it holds.</summary>
+        internal void OnAttached()
+        {
+            if (IsInWindow) Window.Current.Dispatcher.RunAsync(Core.CoreDispatcherPriority.Low, LayOut);
+        }
+
+        private void LayOut()
+        {
+            if (!IsInWindow) return;
+            RaiseSizeChanged(new Size(0, 0));
+            foreach (var held in Held) (held as FrameworkElement)?.LayOut();
         }
 
         private void OnResized(Size old)

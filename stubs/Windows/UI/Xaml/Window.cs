@@ -32,7 +32,11 @@ namespace Windows.UI.Xaml
                 var old = content as FrameworkElement;
                 content = value;
                 if (old != null) old.RaiseUnloaded();
-                if (value is FrameworkElement element) element.RaiseLoaded();
+                if (value is FrameworkElement element)
+                {
+                    element.RaiseLoaded();
+                    element.OnAttached();
+                }
             }
         }
 

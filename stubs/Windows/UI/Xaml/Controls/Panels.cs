@@ -1,5 +1,5 @@
 // Stand-in for the phone runtime: content holders and panels. Adding an element sets its parent and raises
-// its Loaded; removing it raises Unloaded.
+// its Loaded (and, in the window, its SizeChanged); removing it raises Unloaded.
 namespace Windows.UI.Xaml.Controls
 {
     using global::System;
@@ -23,6 +23,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 element.Parent = owner;
                 element.RaiseLoaded();
+                element.OnAttached();
             }
         }
 
@@ -48,6 +49,8 @@ namespace Windows.UI.Xaml.Controls
         public Panel() { Children = new UIElementCollection(this); }
 
         public UIElementCollection Children { get; private set; }
+
+        internal override global::System.Collections.Generic.IEnumerable<object> Held { get { return Children; } }
 
         public Media.Brush Background { get; set; }
     }
@@ -80,6 +83,7 @@ namespace Windows.UI.Xaml.Controls
             {
                 element.Parent = this;
                 element.RaiseLoaded();
+                element.OnAttached();
             }
         }
     }
@@ -93,6 +97,8 @@ namespace Windows.UI.Xaml.Controls
             get { return content; }
             set { Replace(ref content, value); }
         }
+
+        internal override global::System.Collections.Generic.IEnumerable<object> Held { get { return new[] { content }; } }
     }
 
     public class UserControl : Control
@@ -104,6 +110,8 @@ namespace Windows.UI.Xaml.Controls
             get { return content; }
             set { Replace(ref content, value); }
         }
+
+        internal override global::System.Collections.Generic.IEnumerable<object> Held { get { return new[] { content }; } }
     }
 
     public class TextBlock : FrameworkElement
