@@ -112,7 +112,7 @@ namespace UnityEngine
         }
 
         /// <summary>
-        /// Drops every object, script, coroutine, pending load and destroy, posted work and scene registration
+        /// Drops every object, script, coroutine, pending load and destroy, posted work and scene and asset registration
         /// without calling scripts, and stops the player's loop: the engine as a fresh process has it.
         /// </summary>
         public static void Reset()
@@ -146,6 +146,7 @@ namespace UnityEngine
                 Time.Reset();
                 Application.ResetLoadedLevel();
                 SceneRegistry.Clear();
+                Resources.ClearRegistrations();
                 Resources.ClearCache();
             }
         }

@@ -1,7 +1,8 @@
 // Stand-in for the Unity engine: UnityEngine.Resources. The game's assets are not here: loading one answers a
 // blank placeholder named after the asset (the last part of the path), the same object for the same path and
 // type: a new inactive GameObject for a GameObject, an inactive GameObject holding the component for a
-// component, else a plain new object of the type (null when the type has no parameterless constructor).
+// component, else a plain new object of the type (null when the type has no parameterless constructor). A
+// GameObject whose path the program's start registered (a dialog) also carries the registered component.
 namespace UnityEngine
 {
     using System;
@@ -10,6 +11,16 @@ namespace UnityEngine
     public sealed partial class Resources
     {
         private static readonly Dictionary<Tuple<string, Type>, Object> loaded = new Dictionary<Tuple<string, Type>, Object>();
+        private static readonly Dictionary<string, Type> registered = new Dictionary<string, Type>();
+
+        /// <summary>Registers the component an asset carries, e.g. Register("UI/Dialogs/GameOverDialog", typeof(GameOverDialogController)).</summary>
+        public static void Register(string path, Type component)
+        {
+            lock (loaded)
+            {
+                registered[path] = component;
+            }
+        }
 
         public static T Load<T>(string path) where T : Object
         {
@@ -20,6 +31,11 @@ namespace UnityEngine
                 if (!loaded.TryGetValue(key, out asset) || asset == null)
                 {
                     asset = Placeholder(typeof(T), AssetName(path));
+                    Type component;
+                    if (asset is GameObject && registered.TryGetValue(path, out component))
+                    {
+                        ((GameObject)asset).AddComponent(component);
+                    }
                     loaded[key] = asset;
                 }
                 return (T)asset;
@@ -38,6 +54,14 @@ namespace UnityEngine
             lock (loaded)
             {
                 loaded.Clear();
+            }
+        }
+
+        internal static void ClearRegistrations()
+        {
+            lock (loaded)
+            {
+                registered.Clear();
             }
         }
 

@@ -10,7 +10,13 @@ namespace Renrebex.Ad
 		partial void NativeStartLoading()
 		{
 			UnityCommon.VideoClipNativeProvider.OnVideoClipAvailable += OnVideoClipAvailable;
+			UnityCommon.VideoClipNativeProvider.OnVideoClipCompletion += OnVideoClipCompletion;
 			UnityCommon.VideoClipNativeProvider.StartLoadingVideoClip();
+		}
+
+		partial void NativeStartShowing()
+		{
+			UnityCommon.VideoClipNativeProvider.StartShowingVideoClip();
 		}
 	}
 }

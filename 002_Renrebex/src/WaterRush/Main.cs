@@ -72,6 +72,7 @@ namespace Renrebex.WaterRush
 			MissionsController = new MissionsController();
 			MissionsController.StatisticsController = StatisticsController;
 			MissionsController.Init();
+			GameStateManager.GameplayState.RememberMissionsDone();
 
 			ReminderManager = new ReminderManager();
 			ReminderManager.MissionsController = MissionsController;
@@ -98,9 +99,15 @@ namespace Renrebex.WaterRush
 			DialogStateManager.Init(GridManager);
 		}
 
+		/// <summary>
+		/// The dialog states update once the start-up sequence has unblocked them.
+		/// </summary>
 		void Update()
 		{
-			DialogStateManager.Update();
+			if (!GameStateManager.BlockUpdatesOnStart)
+			{
+				DialogStateManager.Update();
+			}
 		}
 
 		/// <summary>

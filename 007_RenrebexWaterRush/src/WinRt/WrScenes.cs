@@ -1,12 +1,16 @@
+using System;
 using Renrebex.WaterRush.Controller;
+using Renrebex.WaterRush.Controller.Dialog;
 using Renrebex.WaterRush.Game.Environment;
+using Renrebex.WaterRush.UI.Dialogs;
 using UnityEngine;
 
 namespace Renrebex.WaterRush.WinRt
 {
 	/// <summary>
 	/// The game's scenes as the player loads them by name: each holds the scripts registered here,
-	/// with the engine's blank placeholders for its art.
+	/// with the engine's blank placeholders for its art. Likewise each dialog a dialog state loads
+	/// carries the controller its state names.
 	/// </summary>
 	internal static class WrScenes
 	{
@@ -16,6 +20,19 @@ namespace Renrebex.WaterRush.WinRt
 			SceneRegistry.Register(Scenes.GetName(Scenes.Scene.Main), () => new GameObject("Main").AddComponent<Main>());
 			SceneRegistry.Register(Scenes.GetName(Scenes.Scene.Home), () => new GameObject("Home"));
 			SceneRegistry.Register(Scenes.GetName(Scenes.Scene.Game), BuildGame);
+
+			Dialog("AgeGateDialog", typeof(AgeGateDialogController));
+			Dialog("ChildSafeDialog", typeof(ChildSafeDialogController));
+			Dialog("GameOverDialog", typeof(GameOverDialogController));
+			foreach (string childDialog in new[] { "FacebookInviteDialog", "LeaderboardDialog", "LegalTermsDialog", "NoInternetConnectionDialog", "RateThisAppDialog", "PreGameOverInterstitialDialog", "WatchVideoDialog" })
+			{
+				Dialog(childDialog, typeof(DialogController));
+			}
+		}
+
+		private static void Dialog(string name, Type controller)
+		{
+			Resources.Register("UI/Dialogs/" + name, controller);
 		}
 
 		private static void BuildGame()

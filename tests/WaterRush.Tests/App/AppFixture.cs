@@ -106,6 +106,25 @@ namespace WaterRush.Tests.App
             CoreWindow.GetForCurrentThread().Dispatcher.RunAsync(CoreDispatcherPriority.Normal, () => action()).AsTask().Wait();
         }
 
+        /// <summary>Runs the work on the engine's thread between two frames, as the game's own buttons do, and waits for it.</summary>
+        public static void OnEngine(Action work)
+        {
+            var done = new System.Threading.Tasks.TaskCompletionSource<bool>();
+            UnityEngine.EngineLoop.Post(() =>
+            {
+                try
+                {
+                    work();
+                    done.SetResult(true);
+                }
+                catch (Exception e)
+                {
+                    done.SetException(e);
+                }
+            });
+            Assert.True(done.Task.Wait(TimeSpan.FromSeconds(15)), "timed out");
+        }
+
         public static void WaitUntil(Func<bool> condition)
         {
             var end = DateTime.UtcNow.AddSeconds(15);

@@ -2,7 +2,6 @@ using System;
 using System.Linq;
 using System.Threading.Tasks;
 using JALNERIA.Plugins.Wp8;
-using Renrebex.Ads.VideoClips;
 using Renrebex.FunNetwork.Promo.GridHtml;
 using Renrebex.FunNetwork.Promo.News;
 using Renrebex.WaterRush;
@@ -157,26 +156,8 @@ namespace WaterRush.Tests.App
         }
 
         [Fact]
-        public void VideoClipIsOfferedPlayedAndRewardedAndAdsCanBeDisabled()
+        public void AdsCanBeDisabledAndEnabledAgain()
         {
-            VungleSDK.AdFactory.Fill = true;
-            try
-            {
-                // The game listens for clips itself (its VideoClipManager, from the start-up).
-                var completed = new TaskCompletionSource<string>();
-                UnityCommon.VideoClipNativeProvider.OnVideoClipCompletion += json => completed.TrySetResult(json);
-                UnityCommon.VideoClipNativeProvider.StartLoadingVideoClip();
-                AppFixture.WaitUntil(() => Renrebex.WaterRush.Main.Instance != null && Renrebex.WaterRush.Main.Instance.VideoClipManager.VideoClipData != null);
-                Assert.Equal("50", Renrebex.WaterRush.Main.Instance.VideoClipManager.VideoClipData["amount"].Value);
-                UnityCommon.VideoClipNativeProvider.StartShowingVideoClip();
-                Assert.Equal("{\"VungleClips\":\"50\"}", Wait(completed));
-                AppFixture.WaitUntil(() => app.Frame.Content is MainPage);
-            }
-            finally
-            {
-                VungleSDK.AdFactory.Fill = false;
-            }
-
             // With ads disabled the interstitial manager no longer follows grid data (its load
             // timeout); enabled again, it does.
             var timeout = new IsolatedStorageProperty<int>("FN.InterstitialManager.AdLoadTimeout");

@@ -92,6 +92,25 @@ namespace WaterRush.Tests.Game
             }
         }
 
+        [Fact]
+        public void AClipEndingWithoutItsRewardEndsTheRideInGameOver()
+        {
+            Resources.Load<GameObject>("UI/Dialogs/GameOverDialog").AddComponent<GameOverDialogController>();
+            VideoClips.StartShowingVideoClipCallback += () => VideoClips.SetVideoClipCompletion("VungleClips", 0);
+            VideoClips.SetVideoClipAvailable("5");
+            Main main = StartMain();
+            main.GameStateManager.BlockUpdatesOnStart = false;
+            WRDialogStateManager dialogs = main.DialogStateManager;
+
+            main.GameStateManager.FireAction(GameAction.GameOver);
+            dialogs.FireAction(DialogAction.WatchVideoToContinue);
+            Assert.Same(dialogs.WatchVideoDialogState, dialogs.CurrentState);
+            Assert.Null(main.VideoClipManager.VideoClipData);
+            EngineLoop.RunFrame();
+
+            Assert.Same(dialogs.GameOverDialogState, dialogs.CurrentState);
+        }
+
         [Theory]
         [InlineData(14, true)]
         [InlineData(13, false)]
@@ -122,6 +141,8 @@ namespace WaterRush.Tests.Game
         public void BackInARideOpensTheExitDialogAndBackThereResumesAfterTheCountdown()
         {
             Main main = StartMain();
+            // As at the end of the start-up.
+            main.GameStateManager.BlockUpdatesOnStart = false;
             WRDialogStateManager dialogs = main.DialogStateManager;
 
             Assert.True(main.GameStateManager.FireAction(GameAction.BackButton));

@@ -28,6 +28,7 @@ namespace WaterRush.Tests.Game
             VideoClips.StartLoadingVideoClipCallback += () => { };
             UnityCommon.SocialNativeProvider = Social = new SocialNativeProvider { FacebookProvider = new FacebookProvider() };
             UnityCommon.BigQueryNativeProvider = BigQuery = new TestBigQueryProvider();
+            UnityCommon.GoogleAnalyticsNativeProvider = new TestAnalyticsProvider();
         }
     }
 
@@ -55,5 +56,13 @@ namespace WaterRush.Tests.Game
 
         public void AddEvent(string jsonData) { Events.Add(jsonData); }
         public void SendEventsToBackend(bool forceNotEnough, bool forceNoGrid) { }
+    }
+
+    /// <summary>A Google Analytics provider that drops the hits the game posts.</summary>
+    public class TestAnalyticsProvider : IGoogleAnalyticsMgr
+    {
+        public void PostHit(System.Collections.Generic.IDictionary<string, string> parameters) { }
+        public void DispatchHitsNow() { }
+        public string GetPayload() { return null; }
     }
 }

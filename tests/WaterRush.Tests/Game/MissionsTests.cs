@@ -44,16 +44,20 @@ namespace WaterRush.Tests.Game
             GameStatistics ride = Main.Instance.StatisticsController.CurrentGameStatistics;
             ride.TimeRideForSeconds = 15f;
             ride.NumSideHitBouySmall = 1;
-            missions.CommitActiveMissions();
+            Main.Instance.GameStateManager.GameplayState.RecalculateMissionsDone(true);
             Assert.Equal(0, missions.ActiveMissionSet.Id);
             Assert.Equal(2, missions.NumOfCompletedMissionsInActiveSet);
+            Assert.Equal(2, BigQuery.Events.Count(e => e.Contains("\"mini-mission-completed\"")));
 
             ride = Main.Instance.StatisticsController.CurrentGameStatistics;
             foreach (FieldInfo field in typeof(GameStatistics).GetFields())
             {
                 field.SetValue(ride, field.FieldType == typeof(int) ? (object)100 : 100f);
             }
-            missions.CommitActiveMissions();
+            // The ride reports the one mission it completed, and the set.
+            Main.Instance.GameStateManager.GameplayState.RecalculateMissionsDone(true);
+            Assert.Equal(3, BigQuery.Events.Count(e => e.Contains("\"mini-mission-completed\"")));
+            Assert.Single(BigQuery.Events, e => e.Contains("\"mission-completed\""));
 
             MissionSet next = missions.ActiveMissionSet;
             Assert.Equal(1, next.Id);

@@ -1,5 +1,6 @@
 using Renrebex.WaterRush;
 using Renrebex.WaterRush.GameState;
+using Renrebex.WaterRush.GameState.DialogState;
 using Renrebex.WaterRush.UI.Dialogs;
 using UnityEngine;
 using Xunit;
@@ -18,11 +19,14 @@ namespace WaterRush.Tests.Game
             Main main = StartMain();
             Assert.Equal("5", main.VideoClipManager.VideoClipData["amount"].Value);
 
+            // With a clip at hand the ride is offered a continue first; declining it ends the ride.
             Assert.True(main.GameStateManager.FireAction(GameAction.GameOver));
+            Assert.Same(main.DialogStateManager.ExtendGameDialogState, main.DialogStateManager.CurrentState);
+            main.DialogStateManager.FireAction(DialogAction.Cancel);
 
             Assert.Equal(1, interstitialLoads);
             Assert.True(Object.FindObjectOfType<GameOverDialogController>().SocialConnectShown);
-            Assert.True(main.SocialNetwork.SocialHelper.NativeInviteSupport);
+            Assert.False(main.SocialNetwork.SocialHelper.NativeInviteSupport);
             Assert.Contains(BigQuery.Events, e => e.Contains("\"eventId\":\"finish\""));
         }
     }

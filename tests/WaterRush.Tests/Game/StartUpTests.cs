@@ -20,10 +20,18 @@ namespace WaterRush.Tests.Game
             Application.LoadLevel("StartUp");
             EngineLoop.RunFrame();
             Assert.True(Main.Instance.GameStateManager.BlockUpdatesOnStart);
+            // A dialog open during the start-up is updated only once the start-up has ended.
+            var dialogs = Main.Instance.DialogStateManager;
+            dialogs.ChangeState(dialogs.ExtendGameDialogState, null);
+            var offer = Renrebex.WaterRush.Controller.Logic.ActiveMonoBehaviourFactory.GetMonoBehaviour<Renrebex.WaterRush.UI.Dialogs.ExtendGameDialogController>();
+            System.Threading.Thread.Sleep(50);
+            EngineLoop.RunFrame();
+            Assert.Equal(0f, offer.TimerProgress);
             for (int i = 0; i < 10; i++)
             {
                 EngineLoop.RunFrame();
             }
+            Assert.True(offer.TimerProgress > 0f);
 
             Assert.Equal(new[] { "StartUp", "Main", "Home", "Game" }, scenes);
             Assert.Equal("Home", Application.loadedLevelName);

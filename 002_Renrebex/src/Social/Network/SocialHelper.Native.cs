@@ -1,12 +1,12 @@
-using JALNERIA.Plugins.Wp8;
-
 namespace Renrebex.Social.Network
 {
 	public partial class SocialHelper
 	{
 		partial void NativeCheckInviteSupport(ref bool supported)
 		{
-			supported = UnityCommon.SocialNativeProvider != null;
+			// The app's provider has no invites on this phone (its FBInviteFriends throws
+			// NotSupportedException).
+			supported = false;
 		}
 	}
 }

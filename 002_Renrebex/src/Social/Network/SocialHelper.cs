@@ -1,8 +1,8 @@
 namespace Renrebex.Social.Network
 {
 	/// <summary>
-	/// What the social network of the app can do; invites go through the app's social provider
-	/// (UnityCommon.SocialNativeProvider, in SocialHelper.Native.cs) where there is one.
+	/// What the social network of the app can do: invites only where the app's social provider
+	/// supports them (SocialHelper.Native.cs).
 	/// </summary>
 	public partial class SocialHelper
 	{

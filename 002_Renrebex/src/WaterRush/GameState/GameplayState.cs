@@ -1,3 +1,6 @@
+using System.Collections.Generic;
+using Renrebex.WaterRush.Game;
+using Renrebex.WaterRush.Game.Missions;
 using Renrebex.WaterRush.GameState.DialogState;
 
 namespace Renrebex.WaterRush.GameState
@@ -19,20 +22,54 @@ namespace Renrebex.WaterRush.GameState
 		public int MissionsDone { get; private set; }
 
 		/// <summary>
+		/// Missions of the active set done before the ride in progress.
+		/// </summary>
+		private readonly List<Mission> MissionsDoneBeforeRide = new List<Mission>();
+
+		/// <summary>
 		/// Counts the active set's missions done; commit first commits the ride's missions (the ride
-		/// is over, its results have been shown).
+		/// is over, its results have been shown): the missions it completed, and the set when it is
+		/// complete, are registered for analytics, the ride is counted, and they are sent.
 		/// </summary>
 		public void RecalculateMissionsDone(bool commit)
 		{
+			MissionsController missions = Main.Instance.MissionsController;
 			if (commit)
 			{
-				Main.Instance.MissionsController.CommitActiveMissions();
+				GameProgress progress = Main.Instance.GameProgress;
+				MissionSet activeSet = missions.ActiveMissionSet;
+				foreach (Mission mission in activeSet.MissionList)
+				{
+					if (mission.Completed && !MissionsDoneBeforeRide.Contains(mission))
+					{
+						missions.RegisterMissionDoneForAnalytics(mission, progress.GameTime, progress.Multiplier);
+					}
+				}
+				if (activeSet.Completed)
+				{
+					missions.RegisterMissionSetDoneForAnalytics(activeSet, progress.GameTime);
+				}
+				missions.AddGameTimeAndRideNumberForAnalytics(progress.GameTime, 1);
+				missions.CommitActiveMissions();
+				missions.DoMissionsAnalytics();
+				RememberMissionsDone();
 			}
-			MissionsDone = Main.Instance.MissionsController.NumOfCompletedMissionsInActiveSet;
+			MissionsDone = missions.NumOfCompletedMissionsInActiveSet;
 		}
 
 		/// <summary>
-		/// GameOver opens the results over the game; Restart starts a new ride and ExitGame leaves
+		/// Notes the active set's missions done so far, so that a ride reports only those it
+		/// completes. Main calls it once the missions are loaded.
+		/// </summary>
+		public void RememberMissionsDone()
+		{
+			MissionsDoneBeforeRide.Clear();
+			MissionsDoneBeforeRide.AddRange(Main.Instance.MissionsController.ActiveMissionSet.MissionList.FindAll(mission => mission.Completed));
+		}
+
+		/// <summary>
+		/// GameOver offers to continue the ride while it may go on (declining comes back here), else
+		/// opens the results over the game; Restart starts a new ride and ExitGame leaves
 		/// the ride, both after committing its missions; Back during a ride asks whether to leave it.
 		/// False when the action is refused.
 		/// </summary>
@@ -43,6 +80,10 @@ namespace Renrebex.WaterRush.GameState
 			{
 				case GameAction.GameOver:
 					Riding = false;
+					if (dialogs.ExtendGameDialogState.CanOpen())
+					{
+						return dialogs.OpenState(dialogs.ExtendGameDialogState, data);
+					}
 					return dialogs.OpenState(dialogs.GameOverDialogState, data);
 				case GameAction.Restart:
 				case GameAction.ExitGame:
