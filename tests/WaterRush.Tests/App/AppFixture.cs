@@ -47,13 +47,7 @@ namespace WaterRush.Tests.App
             }.ToString());
             Environment.SetEnvironmentVariable(AppData.SettingsFileVariable, settings);
             Window.Current.Content = null;
-            using (var file = File.Create(Path.Combine(Windows.Storage.ApplicationData.Current.LocalFolder.Path, "__ApplicationSettings")))
-            {
-                byte[] knownTypes = System.Text.Encoding.UTF8.GetBytes(Environment.NewLine);
-                file.Write(knownTypes, 0, knownTypes.Length);
-                new System.Runtime.Serialization.DataContractSerializer(typeof(System.Collections.Generic.Dictionary<string, object>))
-                    .WriteObject(file, new System.Collections.Generic.Dictionary<string, object> { { "uidSL", OldAppUid } });
-            }
+            WaterRush.Tests.FunNetwork.MigrationTests.WriteOldAppSettings(new System.Collections.Generic.Dictionary<string, object> { { "uidSL", OldAppUid } });
             // A new process has a device manager of its own, which has read no uid yet.
             typeof(Renrebex.WinUtils.DeviceManager).GetField("deviceManager", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Static)
                 .SetValue(null, new Lazy<Renrebex.WinUtils.IDeviceManager>(() => new Renrebex.WinUtils.WinRTDeviceManager()));

@@ -37,28 +37,20 @@ namespace WaterRush.Tests.App
             AppFixture.OnEngine(() => dialogs.ChangeState(null, null));
         }
 
-        /// <summary>The app loads a clip (the video-ad service has one) and reports it to the game.</summary>
+        /// <summary>The app loads a clip (the video-ad service has one, Fill) and reports it to the game.</summary>
         private void LoadVideoClip()
         {
-            VungleSDK.AdFactory.Fill = true;
-            try
-            {
-                UnityCommon.VideoClipNativeProvider.StartLoadingVideoClip();
-                AppFixture.WaitUntil(() => main.VideoClipManager.VideoClipData != null);
-            }
-            finally
-            {
-                VungleSDK.AdFactory.Fill = false;
-            }
+            UnityCommon.VideoClipNativeProvider.StartLoadingVideoClip();
+            AppFixture.WaitUntil(() => main.VideoClipManager.VideoClipData != null);
         }
 
         [Fact]
         public void AnEndedRideWithAClipOffersAContinueAndWatchingItGoesOnAfterTheCountdown()
         {
-            LoadVideoClip();
             VungleSDK.AdFactory.Fill = true;
             try
             {
+                LoadVideoClip();
                 GameController game = null;
                 AppFixture.OnEngine(() =>
                 {
@@ -88,6 +80,7 @@ namespace WaterRush.Tests.App
             app.Context.InterstitialManager.IsTestMode = true;
             UnityCommon.AdNativeProvider.SetAdsEnabled(true);
             SOMAWP81.SomaAd.Fill = true;
+            VungleSDK.AdFactory.Fill = true;
             try
             {
                 LoadVideoClip();
@@ -116,6 +109,7 @@ namespace WaterRush.Tests.App
             finally
             {
                 SOMAWP81.SomaAd.Fill = false;
+                VungleSDK.AdFactory.Fill = false;
             }
         }
 

@@ -12,16 +12,21 @@ namespace WaterRush.Tests.FunNetwork
 {
     public class MigrationTests : AppDataTest
     {
-        [Fact]
-        public async Task OldSettingsAreCopiedOnceAndNotWhenTheNewAppHasRun()
+        /// <summary>Leaves the older app's settings file in the local folder: a line of known types, then the values.</summary>
+        internal static void WriteOldAppSettings(Dictionary<string, object> values)
         {
             using (var file = File.Create(Path.Combine(ApplicationData.Current.LocalFolder.Path, "__ApplicationSettings")))
             {
                 byte[] knownTypes = Encoding.UTF8.GetBytes("System.Int32" + Environment.NewLine);
                 file.Write(knownTypes, 0, knownTypes.Length);
-                new DataContractSerializer(typeof(Dictionary<string, object>))
-                    .WriteObject(file, new Dictionary<string, object> { { "uidSL", "123456789" }, { "HighScore", 42 } });
+                new DataContractSerializer(typeof(Dictionary<string, object>)).WriteObject(file, values);
             }
+        }
+
+        [Fact]
+        public async Task OldSettingsAreCopiedOnceAndNotWhenTheNewAppHasRun()
+        {
+            WriteOldAppSettings(new Dictionary<string, object> { { "uidSL", "123456789" }, { "HighScore", 42 } });
             var values = ApplicationData.Current.LocalSettings.Values;
             values["udidGuid"] = "guid of the new app";
 
