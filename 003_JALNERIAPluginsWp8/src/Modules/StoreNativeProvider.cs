@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Renrebex.FunNetwork.Store;
 using Renrebex.WinUtils.Utils;
 using Newtonsoft.Json;
@@ -125,7 +126,7 @@ namespace JALNERIA.Plugins.Wp8.Modules
                 Dictionary<string, String> itemData = new Dictionary<string, String> {
                     { "id", item.Id},
                     { "formattedPrice", item.FormattedPrice },
-                    { "price", item.Price.ToString()},
+                    { "price", Convert.ToString(item.Price, CultureInfo.InvariantCulture)},
                     { "currencyId", item.CurrencyId }
                 };
                 items.Add(itemData);

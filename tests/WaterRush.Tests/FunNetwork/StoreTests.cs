@@ -4,6 +4,7 @@ using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
+using JALNERIA.Plugins.Wp8.Modules;
 using Newtonsoft.Json.Linq;
 using Renrebex.FunNetwork.Store;
 using Renrebex.WinUtils;
@@ -69,6 +70,27 @@ namespace WaterRush.Tests.FunNetwork
             Assert.StartsWith("failed coins", events.Single());
             Assert.Contains("NotPurchased", events.Single());
             Assert.False(UserData.IsIAPUser);
+        }
+
+        [Fact]
+        public void TheGameGetsListedPricesWithAPointUnderACommaCulture()
+        {
+            var culture = CultureInfo.CurrentCulture;
+            CultureInfo.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var provider = new StoreNativeProvider { StoreManager = StartStore(false) };
+                var loaded = new TaskCompletionSource<string>();
+                provider.OnStoreDataLoad += data => loaded.TrySetResult(data);
+                provider.StartLoadingStoreData();
+
+                Assert.Contains("\"price\":\"0.99\"", Wait(loaded));
+            }
+            finally
+            {
+                CultureInfo.CurrentCulture = culture;
+                CultureInfo.DefaultThreadCurrentCulture = null;
+            }
         }
 
         [Fact]
