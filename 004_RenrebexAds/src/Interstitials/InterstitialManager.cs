@@ -166,6 +166,11 @@ namespace Renrebex.Ads.Interstitials
         {
             Logger.DebugT(Tag, "Externaly closing interstitial ad");
 
+            if (RotationManager == null)
+            {
+                return;
+            }
+
             RotationManager.CloseActiveItem();
         }
 
