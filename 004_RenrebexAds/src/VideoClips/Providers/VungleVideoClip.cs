@@ -33,6 +33,10 @@ namespace Renrebex.Ads.VideoClips.Providers
         /// </summary>
         internal override void StartLoading()
         {
+            if (Instance != null)
+            {
+                CleanInstance();
+            }
             var appId = IsTestMode ? "YOUR_VUNGLE_APP_ID" : AppId;
             Instance = AdFactory.GetInstance(appId);
             Instance.OnAdPlayableChanged += OnAdPlayableChanged;
