@@ -34,6 +34,7 @@ namespace Renrebex.FunNetwork.Promo.News
 			bool navigated = frame.Navigate(typeof(NewsPage), uri);
 			if (!navigated)
 			{
+				frame.Loaded -= AfterFrameLoad;
 				Logger.WarnT(Tag, "Cannot navigate to News web browser");
 			}
 
