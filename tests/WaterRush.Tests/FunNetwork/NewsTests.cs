@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using System.Threading.Tasks;
 using Renrebex.FunNetwork.Data;
@@ -95,6 +96,28 @@ namespace WaterRush.Tests.FunNetwork
             var timings = report.Substring(report.IndexOf('&') + 1).Split('&').Select(p => p.Split('=')).ToDictionary(p => p[0], p => long.Parse(p[1]));
             Assert.Equal(new[] { "dtClose", "dtWait", "dtLoad" }, timings.Keys);
             Assert.All(timings.Values, t => Assert.InRange(t, 0, 10000));
+        }
+
+        [Fact]
+        public void NewsDroppedByAFreshGridWhileOpenStillClosesItsPage()
+        {
+            new AppSession().Init();
+            AppSession.Init();
+            var news = StartNews(DateTime.UtcNow);
+            var controller = new NewsController { NewsManager = news };
+            var frame = ShowFrame();
+            OnUi(() => Assert.True(controller.OpenNewsPage()));
+            var page = Assert.IsType<NewsPage>(frame.Content);
+
+            var served = ServerGrid();
+            served.Remove("news");
+            File.WriteAllText(Path.Combine(ServerData, "grid.json"), served.ToString());
+            news.GridManager.CheckAndReloadGridData(new Dictionary<string, string> { { "reward", "true" } });
+            WaitUntil(() => news.NewsData == null);
+
+            OnUi(() => CloseButtonOf(page).RaiseTapped());
+
+            Assert.IsNotType<NewsPage>(frame.Content);
         }
     }
 }

@@ -304,6 +304,11 @@ namespace Renrebex.FunNetwork.Promo.News
                 // displayable.
                 DispatchNewsReadyEvent(NewsData, null);
 
+                if (NewsData == null)
+                {
+                    return;
+                }
+
                 closeUrl = NewsData.CloseUrl;
                 // With no close URL the method returns early and no timing report is sent. The
                 // ready state has already been reset above.
