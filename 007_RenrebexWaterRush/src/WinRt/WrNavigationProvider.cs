@@ -30,7 +30,16 @@ namespace Renrebex.WaterRush.WinRt
 			}
 
 			// Fails if any value is not convertible to a string, for example a nested object.
-			NavigationData = jNavigationData.ToObject<Dictionary<string, string>>();
+			try
+			{
+				NavigationData = jNavigationData.ToObject<Dictionary<string, string>>();
+			}
+			catch (System.Exception ex)
+			{
+				Logger.WarnT(Tag, ex, "Unable to parse navigation arguments data");
+				NavigationData = null;
+				return;
+			}
 
 			// Only the types "local" and "push" are forwarded. Any other type, or a missing one,
 			// leaves only NavigationData set.

@@ -147,6 +147,9 @@ namespace WaterRush.Tests.App
             Application.Current.Launch(StringUtils.ToBase64("{\"notificationType\":\"push\",\"pnd\":\"7\"}"));
             Assert.Contains("\"pnd\":\"7\"", pushStart);
             Assert.Contains("\"id\":\"remote-7\"", pushStart);
+
+            Application.Current.Launch(StringUtils.ToBase64("{\"notificationType\":\"push\",\"pnd\":{\"id\":\"8\"}}"));
+            Assert.Contains("\"pnd\":\"7\"", pushStart);
         }
     }
 }
