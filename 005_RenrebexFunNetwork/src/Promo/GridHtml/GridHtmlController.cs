@@ -36,6 +36,7 @@ namespace Renrebex.FunNetwork.Promo.GridHtml
 
             if (!successful)
             {
+                frame.Loaded -= AfterFrameLoad;
                 Logger.WarnT(Tag, "Cannot navigate to Grid web browser");
             }
 
