@@ -641,7 +641,7 @@ namespace UnityEngine.Internal
 
 		public unsafe static long RemoveAppOfferAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Valralor.AppOffer>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Bee7.AppOffer>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 

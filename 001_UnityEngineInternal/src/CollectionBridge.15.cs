@@ -306,59 +306,59 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public static unsafe long AppOfferListClear(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListGetCapacity(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle(((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Capacity);
+			return GCHandledObjects.ObjectToGCHandle(((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Capacity);
 		}
 	
 		public static unsafe long AppOfferListGetCount(long instance, long* args)
 		{
-			return GCHandledObjects.ObjectToGCHandle(((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Count);
+			return GCHandledObjects.ObjectToGCHandle(((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 	
 		public static unsafe long AppOfferListRemoveAt(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListRemoveRange(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).RemoveRange(*(int*)args, *(int*)(args + 1));
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).RemoveRange(*(int*)args, *(int*)(args + 1));
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListReverse(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Reverse();
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Reverse();
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListReverseRange(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Reverse(*(int*)args, *(int*)(args + 1));
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Reverse(*(int*)args, *(int*)(args + 1));
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListSetCapacity(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Capacity = *(int*)args;
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Capacity = *(int*)args;
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListSort(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Sort();
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).Sort();
 			return -1;
 		}
 	
 		public static unsafe long AppOfferListTrimExcess(long instance, long* args)
 		{
-			((List<Renrebex.Valralor.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
+			((List<Renrebex.Bee7.AppOffer>)GCHandledObjects.GCHandleToObject(instance)).TrimExcess();
 			return -1;
 		}
 		/// <summary>
