@@ -76,6 +76,6 @@ namespace Renrebex.WinUtils
         /// <summary>
         /// Runs inline on the UI thread, otherwise queues the action without waiting.
         /// </summary>
-        void CallOnUI(Action valueCall);
+        void CallOnUI(Action action);
     }
 }

@@ -722,16 +722,16 @@ namespace Renrebex.WinUtils
         /// Off the UI thread this queues the action and returns immediately without waiting for it.
         /// Exceptions inside the action are not seen by the caller.
         /// </summary>
-        public void CallOnUI(Action valueCall)
+        public void CallOnUI(Action action)
         {
             if (!IsUiThread)
             {
                 Dispatcher.RunAsync(CoreDispatcherPriority.Normal,
-                    new DispatchedHandler(() => { valueCall(); }));
+                    new DispatchedHandler(() => { action(); }));
             }
             else
             {
-                valueCall();
+                action();
             }
         }
     }

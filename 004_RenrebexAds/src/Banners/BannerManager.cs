@@ -228,19 +228,19 @@ namespace Renrebex.Ads.Banners
                 return;
             }
 
-            var currentLayoutSize = RotationManager.ActiveItem.GetUIElement();
+            var bannerElement = RotationManager.ActiveItem.GetUIElement();
 
             //1. Get current dimensions of banner
-            if (BannerWidth == currentLayoutSize.Width && BannerHeight == currentLayoutSize.Height)
+            if (BannerWidth == bannerElement.Width && BannerHeight == bannerElement.Height)
             {
                 return;
             }
 
             //2. If not same as set by grid, set correct value and call registered delegate
-            BannerWidth = (int)currentLayoutSize.Width;
+            BannerWidth = (int)bannerElement.Width;
             // Reported height is 10 above the element height, e.g. a 50 high banner is reported as
             // 60.
-            BannerHeight = (int)currentLayoutSize.Height + 10;
+            BannerHeight = (int)bannerElement.Height + 10;
 
             if (this.OnBannerAdSizeChanged != null)
                 this.OnBannerAdSizeChanged.Invoke(BannerWidth, BannerHeight);

@@ -85,8 +85,8 @@ namespace Renrebex.FunNetwork.Migration
                     // newline length.
                     stream.Position = knownTypesLine.Length + Environment.NewLine.Length;
 
-                    var jsonSerializer = new DataContractSerializer(typeof(Dictionary<string, object>), knownTypes);
-                    return (Dictionary<string, object>)jsonSerializer.ReadObject(stream);
+                    var serializer = new DataContractSerializer(typeof(Dictionary<string, object>), knownTypes);
+                    return (Dictionary<string, object>)serializer.ReadObject(stream);
                 }
             }
         }

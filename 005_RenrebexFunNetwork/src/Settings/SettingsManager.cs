@@ -192,7 +192,7 @@ namespace Renrebex.FunNetwork.Settings
 		{
 			// The body repeats the values shown on the settings page, so the mail identifies the
 			// app build and the device.
-			var mailSubtitle = String.Format(
+			var mailBody = String.Format(
 				"Find file(s) attached to this email.\n\nAdditional information\n" +
 				"App version: {0}\nApp Id: {1}\nFunNetwork version: {2}\nDevel platform: {3}\nUID: {4}",
 				AppData.ApplicationVersion, AppData.ApplicationId, AppData.LibraryVersion,
@@ -202,7 +202,7 @@ namespace Renrebex.FunNetwork.Settings
 			{
 				Address = Address,
 				Subject = "Development files",
-				Body = mailSubtitle,
+				Body = mailBody,
 				AttachmentPaths = attachmentPaths,
 			};
 		}

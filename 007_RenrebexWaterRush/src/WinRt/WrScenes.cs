@@ -21,16 +21,16 @@ namespace Renrebex.WaterRush.WinRt
 			SceneRegistry.Register(Scenes.GetName(Scenes.Scene.Home), () => new GameObject("Home"));
 			SceneRegistry.Register(Scenes.GetName(Scenes.Scene.Game), BuildGame);
 
-			Dialog("AgeGateDialog", typeof(AgeGateDialogController));
-			Dialog("ChildSafeDialog", typeof(ChildSafeDialogController));
-			Dialog("GameOverDialog", typeof(GameOverDialogController));
-			foreach (string childDialog in new[] { "FacebookInviteDialog", "LeaderboardDialog", "LegalTermsDialog", "NoInternetConnectionDialog", "RateThisAppDialog", "PreGameOverInterstitialDialog", "WatchVideoDialog" })
+			RegisterDialog("AgeGateDialog", typeof(AgeGateDialogController));
+			RegisterDialog("ChildSafeDialog", typeof(ChildSafeDialogController));
+			RegisterDialog("GameOverDialog", typeof(GameOverDialogController));
+			foreach (string dialogName in new[] { "FacebookInviteDialog", "LeaderboardDialog", "LegalTermsDialog", "NoInternetConnectionDialog", "RateThisAppDialog", "PreGameOverInterstitialDialog", "WatchVideoDialog" })
 			{
-				Dialog(childDialog, typeof(DialogController));
+				RegisterDialog(dialogName, typeof(DialogController));
 			}
 		}
 
-		private static void Dialog(string name, Type controller)
+		private static void RegisterDialog(string name, Type controller)
 		{
 			Resources.Register("UI/Dialogs/" + name, controller);
 		}
