@@ -41,7 +41,7 @@ namespace Renrebex.Ads
 
         protected AdItem GetProviderFromId (string id)
         {
-            return (AdItem) AdItems.Find (x => x.Id == id);
+            return AdItems.Find (x => x.Id == id);
         }
 
         /// <summary>

@@ -83,17 +83,10 @@ namespace Renrebex.WaterRush
                     PositionSplashContent(Splash.ImageLocation);
                 }
                 AppContext = WrAppContext.Instance;
-                CommonNativeProvider CommonNativeProvider = AppContext.CommonNativeProvider;
-                SplashScreenProgress d = null;
-                // This is always true here, so the delegate is always created.
-                if (d == null)
+                AppContext.CommonNativeProvider.OnSplashScreenProgressEvent += delegate (float progress)
                 {
-                    d = delegate (float progress)
-                    {
-                        SplashProgressBar.ProgressChanged(progress);
-                    };
-                }
-                CommonNativeProvider.OnSplashScreenProgressEvent += d;
+                    SplashProgressBar.ProgressChanged(progress);
+                };
                 AppContext.CommonNativeProvider.OnHideSplashEvent += OnHideSplashEvent;
                 // The game pauses or quits the player through the same provider.
                 AppContext.CommonNativeProvider.OnUnityPlayerPause += pause => UnityPlayer.AppCallbacks.Instance.UnityPause(pause ? 1 : 0);
@@ -139,11 +132,9 @@ namespace Renrebex.WaterRush
 
         void OnResize()
         {
-            Rect corewindowrect = ApplicationView.GetForCurrentView().VisibleBounds;
-            double width = corewindowrect.Width;
-            double height = corewindowrect.Height;
-            SwapChainPanel.Width = width;
-            SwapChainPanel.Height = height;
+            Rect visibleBounds = ApplicationView.GetForCurrentView().VisibleBounds;
+            SwapChainPanel.Width = visibleBounds.Width;
+            SwapChainPanel.Height = visibleBounds.Height;
         }
 
         private void MainPage_OrientationChanged(DisplayInformation sender, object args)

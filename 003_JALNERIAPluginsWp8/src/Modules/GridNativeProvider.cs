@@ -1,6 +1,5 @@
 using System;
 using System.Threading;
-using Imps = Renrebex.FunNetwork.Promo.Grid;
 using Newtonsoft.Json.Linq;
 using Renrebex.WinUtils;
 using Renrebex.FunNetwork.Promo.Grid;

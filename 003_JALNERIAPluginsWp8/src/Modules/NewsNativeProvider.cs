@@ -1,5 +1,4 @@
 using System;
-using Imps = Renrebex.FunNetwork.Promo.News;
 using Renrebex.WinUtils;
 
 using Renrebex.FunNetwork.Promo.News;

@@ -153,7 +153,7 @@ namespace Renrebex.FunNetwork.Promo.GridHtml
         void request_DownloadResponseReady(Uri htmlUri, RestResponse response)
         {
             // Only status 200 counts as success; a missing status means the request itself failed.
-            if (!response.StatusCode.HasValue || (int)response.StatusCode.Value != 200)
+            if (!response.StatusCode.HasValue || response.StatusCode.Value != 200)
             {
                 Logger.ErrorT(Tag, response.Exception, "Error while loading grid button");
                 DeleteCache();
