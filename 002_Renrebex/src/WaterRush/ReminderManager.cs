@@ -36,7 +36,7 @@ namespace Renrebex.WaterRush
 		/// True unless the grid is ready and ext.showLocalReminders is present and false, so
 		/// reminders stay on until the grid data arrives.
 		/// </summary>
-		private bool RemindersDisabledFromGrid
+		private bool RemindersAllowedByGrid
 		{
 			get
 			{
@@ -57,7 +57,7 @@ namespace Renrebex.WaterRush
 		{
 			get
 			{
-				if (!RemindersDisabledFromGrid)
+				if (!RemindersAllowedByGrid)
 				{
 					return false;
 				}

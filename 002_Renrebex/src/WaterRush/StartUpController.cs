@@ -78,7 +78,7 @@ namespace Renrebex.WaterRush
 			Application.LoadLevel(scene);
 
 			RoomLoading = true;
-			yield return null; // Let waterRushAtlases become inactive (since Resources.UnloadUnusedResources in load level is delayed to the end of frame)
+			yield return null; // Let waterRushAtlases become inactive (since Resources.UnloadUnusedAssets in load level is delayed to the end of frame)
 			ShowProgress();
 
 			// Load game levels additively for uLogo scene to load quickly

@@ -279,14 +279,14 @@ namespace Renrebex.Ads.Banners
 
             lock(Lock)
             {
-                var adProviderPriojrity = JsonUtils.GetArray(gridData, "adProviderPriority");
+                var adProviderPriority = JsonUtils.GetArray(gridData, "adProviderPriority");
 
-                if (adProviderPriojrity != null)
+                if (adProviderPriority != null)
                 {
                     /* It is mandatory that there is always local banner as provider order, when it is not there from grid, we add it 
                      * as the last element by specification. 
                      */
-                    var providersOrder = adProviderPriojrity.ToObject<List<string>>();
+                    var providersOrder = adProviderPriority.ToObject<List<string>>();
                     // Local is appended even if the grid list already names it; IndexOf then uses
                     // its first position.
                     providersOrder.Add("Local");

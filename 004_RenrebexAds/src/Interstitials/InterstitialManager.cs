@@ -270,12 +270,12 @@ namespace Renrebex.Ads.Interstitials
                 }
 
                 // A missing key reads as 0. Zero or negative values keep the current timeout.
-                int adLoadTimeuot = gridData.Value<int>("adLoadTimeout");
-                if (adLoadTimeuot > 0)
+                int adLoadTimeout = gridData.Value<int>("adLoadTimeout");
+                if (adLoadTimeout > 0)
                 {
                     // Saved so the next Init starts with this timeout.
-                    AdLoadTimeoutPref.Value = adLoadTimeuot;
-                    RotationManager.RefreshTimeout = new TimeSpan(0, 0, adLoadTimeuot);
+                    AdLoadTimeoutPref.Value = adLoadTimeout;
+                    RotationManager.RefreshTimeout = new TimeSpan(0, 0, adLoadTimeout);
                 }
             }
         }

@@ -682,16 +682,16 @@ namespace Renrebex.WaterRush.Game.Missions
 		public void RegisterMissionDoneForAnalytics(Mission mission, float currentGameTime, int multiplier)
 		{
 			// Missions that are not counters report a goal value of "1".
-			string missionGoalValueType = "1";
+			string missionGoalValue = "1";
 			
 			CounterMission counterMission = mission as CounterMission;
 			
 			if(counterMission != null)
 			{
-				missionGoalValueType = counterMission.CurrentGoalValue.ToString();
+				missionGoalValue = counterMission.CurrentGoalValue.ToString();
 			}		
 
-			MissionDoneList.Add(new Pair<string, string>(mission.Id, missionGoalValueType));
+			MissionDoneList.Add(new Pair<string, string>(mission.Id, missionGoalValue));
 			// Time is the stored total for the set plus the ride in progress, truncated to whole
 			// seconds. For example, 120.0 stored plus 35.7 in the ride gives 155.
 			PlayTimeNeededToCompleteTheMission.Add((int)(CurrentPlayTimeNeededToCompleteTheMissionSet + currentGameTime));

@@ -19,7 +19,7 @@ namespace Renrebex.WaterRush.GameState.DialogState
     {
         public abstract string DialogName{ get; }
         protected bool UnloadGuiOnExit = true;
-        protected const string DialogResorucePath = "UI/Dialogs/";
+        protected const string DialogResourcePath = "UI/Dialogs/";
         protected GameObject Dialog;
         protected T DialogController;
         protected bool DisableGuiOnExit;
@@ -83,7 +83,7 @@ namespace Renrebex.WaterRush.GameState.DialogState
             // Loads the prefab from Resources under "UI/Dialogs/" plus DialogName, for example
             // "UI/Dialogs/AgeGateDialog"; it is parented without keeping world position so it
             // takes the layout of DialogRoot.
-            Dialog = (GameObject)UnityEngine.Object.Instantiate(Resources.Load<GameObject>(string.Format("{0}{1}", DialogResorucePath, DialogName)));
+            Dialog = (GameObject)UnityEngine.Object.Instantiate(Resources.Load<GameObject>(string.Format("{0}{1}", DialogResourcePath, DialogName)));
             Dialog.transform.SetParent(DialogRoot, false);
             Dialog.name = DialogName;
             DialogController = Dialog.GetComponent<T>();

@@ -28,8 +28,8 @@ namespace Renrebex.WaterRush.GameState.DialogState {
 		/// <summary>
 		/// Only DebugRateThisApp is handled; every other action is ignored.
 		/// </summary>
-		public override void OnAction(DialogAction gameAction, object data) {
-			switch (gameAction) {
+		public override void OnAction(DialogAction dialogAction, object data) {
+			switch (dialogAction) {
 				case DialogAction.DebugRateThisApp:
 					ChangeState(DialogStateManager.RateThisAppDialogState);
 					break;

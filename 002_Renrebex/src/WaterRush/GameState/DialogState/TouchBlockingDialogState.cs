@@ -49,7 +49,7 @@ namespace Renrebex.WaterRush.GameState.DialogState
 			Dialog = null;
 		}
 
-		public override void OnAction(DialogAction gameAction, object data)
+		public override void OnAction(DialogAction dialogAction, object data)
 		{}
 
 		public static unsafe long InvokeOnAction(long instance, long* args)
@@ -57,9 +57,9 @@ namespace Renrebex.WaterRush.GameState.DialogState
 			TouchBlockingDialogState state = (TouchBlockingDialogState)GCHandledObjects.GCHandleToObject(instance);
 			// The action value is read from the low 32 bits of the first argument slot; the data
 			// handle is in the second slot.
-			DialogAction gameAction = (DialogAction)(*(int*)args);
+			DialogAction dialogAction = (DialogAction)(*(int*)args);
 			object data = GCHandledObjects.GCHandleToObject(args[1]);
-			state.OnAction(gameAction, data);
+			state.OnAction(dialogAction, data);
 			return -1L;
 		}
 

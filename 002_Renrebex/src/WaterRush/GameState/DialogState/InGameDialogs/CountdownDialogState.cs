@@ -15,7 +15,7 @@ namespace Renrebex.WaterRush.GameState.DialogState.InGameDialogs {
             ActiveMonoBehaviourFactory.GetMonoBehaviour<GameController>().StartCountdown(OnExtendGameCountdownEnd);
         }
 
-        public override void OnAction(DialogAction gameAction, object data) {
+        public override void OnAction(DialogAction dialogAction, object data) {
         }
 
         public override void OnExit(BaseDialogState nextState, object data) {

@@ -22,7 +22,7 @@ namespace Renrebex.WaterRush.GameState.DialogState.InGameDialogs {
 					Main.Instance.GameStateManager.FireAction(GameAction.ExitGame, this);
 					break;
 				default:
-					throw new NotImplementedException("UnimplemenWated DialogAction Action triggered: " + dialogAction + " on " + this);
+					throw new NotImplementedException("Unimplemented DialogAction Action triggered: " + dialogAction + " on " + this);
 			}
 		}
 	}
