@@ -450,12 +450,9 @@ namespace Renrebex.WaterRush.Game.Missions
 
 		public void CommitActiveMissions()
 		{
-			bool isMissionSetCompleted = false;
 			// True when every mission in the set is done, which moves the player on to the next
 			// set.
-			isMissionSetCompleted = activeMissionSet.CommitStatus();
-			
-			if(isMissionSetCompleted)
+			if(activeMissionSet.CommitStatus())
 			{
 				// The index is raised before the new set is assigned, so the new set and its
 				// multiplier use the next value.
@@ -599,7 +596,7 @@ namespace Renrebex.WaterRush.Game.Missions
 		{
 			// The multiplier equals the set index plus one, so this is the one-based number of the
 			// current set.
-			int currentMissionSetIndex = (int)Main.Instance.GameProgress.Multiplier;
+			int currentMissionSetIndex = Main.Instance.GameProgress.Multiplier;
 			for(int i=0;i < MissionDoneList.Count;i++)
 			{
 				string missionType = MissionDoneList[i].First;

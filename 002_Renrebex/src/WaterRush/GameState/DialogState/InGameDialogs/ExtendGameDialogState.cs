@@ -67,9 +67,9 @@ namespace Renrebex.WaterRush.GameState.DialogState.InGameDialogs {
 			if (GridManager.Ready) {
 				CheckAndSetNumberOfAllowedGameExtensions(GridManager.JsonData);
 			}
-			// Event -20 carries the downloaded grid as a JSONNode and updates the limit if the
+			// The grid-downloaded event carries the grid as a JSONNode and updates the limit if the
 			// grid arrives after Init.
-			Main.Instance.EventBus.AddListener(-20, OnGridDownload);
+			Main.Instance.EventBus.AddListener(Main.GridDownloadedEvent, OnGridDownload);
 		}
 
 		public override void OnEnter(BaseDialogState previousState, object data) {
