@@ -14,9 +14,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ComponentListIsReadOnly(long instance, long* args)
 		{
-			// The cast goes through object first so that it is an explicit interface cast on
-			// whatever object the handle resolves to.
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Component>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Component>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -25,7 +23,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long BaseRaycasterListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.BaseRaycaster>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.BaseRaycaster>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			// Always returns -1L and never a handle, because Clear yields no value to hand back.
 			return -1L;
 		}
@@ -38,7 +36,7 @@ namespace UnityEngine.Internal
 		{
 			// Each call to ObjectToGCHandle makes a new handle for the boxed count, so repeated
 			// calls return different handles.
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.BaseRaycaster>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.BaseRaycaster>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		/// <summary>
@@ -47,7 +45,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long BaseRaycasterListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.BaseRaycaster>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.BaseRaycaster>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -56,7 +54,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long EventSystemHandlerListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.IEventSystemHandler>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.IEventSystemHandler>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			// Always returns -1L, matching every other operation here that returns no value.
 			return -1L;
 		}
@@ -67,12 +65,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long EventSystemHandlerListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.IEventSystemHandler>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.IEventSystemHandler>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long EventSystemHandlerListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.IEventSystemHandler>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.IEventSystemHandler>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -81,7 +79,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RaycastResultListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.RaycastResult>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.RaycastResult>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
@@ -91,12 +89,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RaycastResultListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.RaycastResult>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.RaycastResult>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long RaycastResultListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.RaycastResult>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.EventSystems.RaycastResult>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -106,18 +104,18 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long PlayableListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Experimental.Director.Playable>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Experimental.Director.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long PlayableListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Experimental.Director.Playable>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Experimental.Director.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long PlayableListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Experimental.Director.Playable>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Experimental.Director.Playable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -126,7 +124,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long GameObjectListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.GameObject>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.GameObject>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
@@ -136,12 +134,12 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long GameObjectListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.GameObject>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.GameObject>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long GameObjectListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.GameObject>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.GameObject>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -150,66 +148,66 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long ChannelQosListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ChannelQOS>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ChannelQOS>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long ChannelQosListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ChannelQOS>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ChannelQOS>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long ChannelQosListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ChannelQOS>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ChannelQOS>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long ConnectionConfigListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ConnectionConfig>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ConnectionConfig>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long ConnectionConfigListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ConnectionConfig>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ConnectionConfig>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long ConnectionConfigListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ConnectionConfig>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.ConnectionConfig>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long MatchDescListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDesc>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDesc>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long MatchDescListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDesc>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDesc>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long MatchDescListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDesc>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDesc>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long MatchDirectConnectInfoListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDirectConnectInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDirectConnectInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long MatchDirectConnectInfoListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDirectConnectInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDirectConnectInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long MatchDirectConnectInfoListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDirectConnectInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.Match.MatchDirectConnectInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -218,18 +216,18 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkClientListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkClient>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkClient>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long NetworkClientListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkClient>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkClient>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long NetworkClientListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkClient>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkClient>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -237,34 +235,34 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkConnectionListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkConnection>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long NetworkConnectionListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkConnection>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long NetworkConnectionListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkConnection>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkConnection>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long NetworkIdentityListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkIdentity>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long NetworkIdentityListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkIdentity>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long NetworkIdentityListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkIdentity>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkIdentity>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -272,34 +270,34 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long NetworkInstanceIdListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkInstanceId>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long NetworkInstanceIdListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkInstanceId>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long NetworkInstanceIdListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkInstanceId>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.NetworkInstanceId>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long PlayerControllerListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.PlayerController>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.PlayerController>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long PlayerControllerListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.PlayerController>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.PlayerController>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long PlayerControllerListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.PlayerController>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.PlayerController>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -308,66 +306,66 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long QosTypeListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.QosType>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.QosType>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long QosTypeListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.QosType>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.QosType>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long QosTypeListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.QosType>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Networking.QosType>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long ParticleSystemListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.ParticleSystem>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.ParticleSystem>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long ParticleSystemListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.ParticleSystem>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.ParticleSystem>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long ParticleSystemListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.ParticleSystem>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.ParticleSystem>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long RectTransformListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.RectTransform>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.RectTransform>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long RectTransformListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.RectTransform>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.RectTransform>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long RectTransformListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.RectTransform>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.RectTransform>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long ReflectionProbeBlendInfoListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Rendering.ReflectionProbeBlendInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Rendering.ReflectionProbeBlendInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long ReflectionProbeBlendInfoListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Rendering.ReflectionProbeBlendInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Rendering.ReflectionProbeBlendInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long ReflectionProbeBlendInfoListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Rendering.ReflectionProbeBlendInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Rendering.ReflectionProbeBlendInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -376,18 +374,18 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long TransformListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Transform>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Transform>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long TransformListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Transform>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Transform>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long TransformListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Transform>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Transform>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -396,66 +394,66 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long GraphicListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Graphic>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Graphic>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long GraphicListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Graphic>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Graphic>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long GraphicListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Graphic>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Graphic>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long RectMask2DListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.RectMask2D>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.RectMask2D>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long RectMask2DListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.RectMask2D>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.RectMask2D>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long RectMask2DListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.RectMask2D>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.RectMask2D>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long SelectableListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Selectable>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Selectable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long SelectableListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Selectable>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Selectable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long SelectableListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Selectable>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Selectable>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long TextListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Text>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Text>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long TextListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Text>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Text>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long TextListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Text>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UI.Text>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -464,50 +462,50 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long UICharInfoListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UICharInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UICharInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long UICharInfoListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UICharInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UICharInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long UICharInfoListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UICharInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UICharInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long UILineInfoListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UILineInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UILineInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long UILineInfoListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UILineInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UILineInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long UILineInfoListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UILineInfo>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UILineInfo>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long UIVertexListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.UIVertex>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.UIVertex>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long UIVertexListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UIVertex>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UIVertex>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long UIVertexListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UIVertex>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.UIVertex>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -516,50 +514,50 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long Vector2ListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector2>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector2>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long Vector2ListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector2>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector2>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long Vector2ListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector2>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector2>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long Vector3ListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector3>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector3>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long Vector3ListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector3>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector3>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long Vector3ListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector3>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector3>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		public unsafe static long Vector4ListClear(long instance, long* args)
 		{
-			((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector4>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
+			((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector4>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Clear();
 			return -1L;
 		}
 
 		public unsafe static long Vector4ListCount(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector4>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector4>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Count);
 		}
 
 		public unsafe static long Vector4ListIsReadOnly(long instance, long* args)
 		{
-			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector4>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
+			return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Collections.Generic.ICollection<global::UnityEngine.Vector4>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsReadOnly);
 		}
 
 		/// <summary>
@@ -569,7 +567,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveAddOnSpecialOfferPackItemAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Purchase.SpecialOffer.AddOnSpecialOfferPack.Item>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Purchase.SpecialOffer.AddOnSpecialOfferPack.Item>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			// Always returns -1L, since RemoveAt has no result to pass back.
 			return -1L;
 		}
@@ -580,7 +578,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveActiveAnimationAt2(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Animation.StateMachine.AnimationStateMachine.ActiveAnimation>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Animation.StateMachine.AnimationStateMachine.ActiveAnimation>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -590,7 +588,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveDropdownItemAt2(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::UnityEngine.UI.Dropdown.DropdownItem>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::UnityEngine.UI.Dropdown.DropdownItem>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -600,7 +598,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveDropdownOptionDataAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::UnityEngine.UI.Dropdown.OptionData>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::UnityEngine.UI.Dropdown.OptionData>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -609,7 +607,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveEventTriggerEntryAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::UnityEngine.EventSystems.EventTrigger.Entry>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::UnityEngine.EventSystems.EventTrigger.Entry>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -619,13 +617,13 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveMeshInstanceAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::UnityEngine.MeshSubsetCombineUtility.MeshInstance>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::UnityEngine.MeshSubsetCombineUtility.MeshInstance>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveSubMeshInstanceAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::UnityEngine.MeshSubsetCombineUtility.SubMeshInstance>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::UnityEngine.MeshSubsetCombineUtility.SubMeshInstance>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -635,31 +633,31 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveClothPointAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Animation.ClothPoint>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Animation.ClothPoint>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveAppOfferAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Bee7.AppOffer>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Bee7.AppOffer>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemovePromoCreativeDataAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Common.Promo.Creatives.PromoCreativeData>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Common.Promo.Creatives.PromoCreativeData>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveManualNewsButtonHandlerAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Common.Promo.News.Manual.ManualNewsButtonHandler>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Common.Promo.News.Manual.ManualNewsButtonHandler>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveNewsCreativeHandlerAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Common.Promo.News.NewsCreativeHandler>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Common.Promo.News.NewsCreativeHandler>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -668,19 +666,19 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveTouchWrapperAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Input.Touch.TouchWrapper>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Input.Touch.TouchWrapper>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveSpecialOfferAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Promo.SpecialOffers.SpecialOffer>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Promo.SpecialOffers.SpecialOffer>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemovePurchasePackAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Purchase.PurchasePack>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Purchase.PurchasePack>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -690,13 +688,13 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveAddOnSpecialOfferPackAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Purchase.SpecialOffer.AddOnSpecialOfferPack>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Purchase.SpecialOffer.AddOnSpecialOfferPack>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveSocialFriendAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.Social.Network.SocialFriend>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.Social.Network.SocialFriend>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -706,25 +704,25 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveAutoOpenStateAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.StateManagement.IAutoOpenState>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.StateManagement.IAutoOpenState>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveAbstractCellControllerAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.UI.AbstractCellController>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.UI.AbstractCellController>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveAbstractCellDataAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.UI.AbstractCellData>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.UI.AbstractCellData>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
 		public unsafe static long RemoveWebImageLoaderAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.UI.WebImageLoader>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.UI.WebImageLoader>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 
@@ -734,7 +732,7 @@ namespace UnityEngine.Internal
 		/// </summary>
 		public unsafe static long RemoveJetSkiLevelBlockAt(long instance, long* args)
 		{
-			((global::System.Collections.Generic.IList<global::Renrebex.WaterRush.Game.JetSkiLevelBlock>)(object)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
+			((global::System.Collections.Generic.IList<global::Renrebex.WaterRush.Game.JetSkiLevelBlock>)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).RemoveAt(*(int*)args);
 			return -1L;
 		}
 	}

@@ -39,7 +39,7 @@ namespace UnityEngine.Internal
                 var ctorEnumerator = obj.GetType().GetTypeInfo().DeclaredConstructors.GetEnumerator();
                 while (ctorEnumerator.MoveNext())
                 {
-                    var ctor = (ConstructorInfo)ctorEnumerator.Current;
+                    var ctor = ctorEnumerator.Current;
                     // Static constructors are skipped because they cannot be invoked against an
                     // instance.
                     if (!ctor.IsStatic && ctor.GetParameters().Length == 0)
@@ -71,11 +71,11 @@ namespace UnityEngine.Internal
         {
             unsafe
             {
-                byte *ptr2 = (byte *)ptr;
-                while((*ptr2) != (byte)0) ++ptr2;
+                byte *end = (byte *)ptr;
+                while((*end) != 0) ++end;
                 // The length counts bytes, not characters, so multi-byte UTF-8 sequences are
                 // decoded correctly by GetString below.
-                var length = (int)(ptr2 - (byte *)ptr);
+                var length = (int)(end - (byte *)ptr);
 
                 var bytes = new byte[length];
                 Marshal.Copy(ptr, bytes, 0, length);

@@ -254,7 +254,7 @@ namespace UnityEngine.Internal {
         }
         
         public static unsafe long SetIndexedPropertyValue(long instance, long* args) {
-            ((PropertyInfo)(GCHandledObjects.GCHandleToObject(instance))).SetValue(GCHandledObjects.GCHandleToObject(*args), GCHandledObjects.GCHandleToObject(args[1]), ((object[])(GCHandledObjects.GCHandleToPinnedArrayObject(*((long*)(args + 2))))));
+            ((PropertyInfo)(GCHandledObjects.GCHandleToObject(instance))).SetValue(GCHandledObjects.GCHandleToObject(*args), GCHandledObjects.GCHandleToObject(args[1]), ((object[])(GCHandledObjects.GCHandleToPinnedArrayObject(args[2]))));
             return -1;
         }
         
@@ -283,19 +283,19 @@ namespace UnityEngine.Internal {
         }
         
         public static unsafe long ArrayBinarySearchWithComparer(long instance, long* args) {
-            return GCHandledObjects.ObjectToGCHandle(System.Array.BinarySearch(((Array)(GCHandledObjects.GCHandleToObject(*args))), GCHandledObjects.GCHandleToObject(args[1]), ((IComparer)(GCHandledObjects.GCHandleToObject(*((long*)(args + 2)))))));
+            return GCHandledObjects.ObjectToGCHandle(System.Array.BinarySearch(((Array)(GCHandledObjects.GCHandleToObject(*args))), GCHandledObjects.GCHandleToObject(args[1]), ((IComparer)(GCHandledObjects.GCHandleToObject(args[2])))));
         }
         
         public static unsafe long ArrayBinarySearchInRange(long instance, long* args) {
             // Slot order is array, start index, length, value. The range must be sorted, and a
             // miss returns the complement of the insertion index as in the full search.
-            return GCHandledObjects.ObjectToGCHandle(System.Array.BinarySearch(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), *((int*)(args + 2)), GCHandledObjects.GCHandleToObject(*((long*)(args + 3)))));
+            return GCHandledObjects.ObjectToGCHandle(System.Array.BinarySearch(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), *((int*)(args + 2)), GCHandledObjects.GCHandleToObject(args[3])));
         }
         
         public static unsafe long ArrayBinarySearchInRangeWithComparer(long instance, long* args) {
             // Slot order is array, start index, length, value, comparer. The comparer must order
             // the range the same way it was sorted.
-            return GCHandledObjects.ObjectToGCHandle(System.Array.BinarySearch(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), *((int*)(args + 2)), GCHandledObjects.GCHandleToObject(*((long*)(args + 3))), ((IComparer)(GCHandledObjects.GCHandleToObject(*((long*)(args + 4)))))));
+            return GCHandledObjects.ObjectToGCHandle(System.Array.BinarySearch(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), *((int*)(args + 2)), GCHandledObjects.GCHandleToObject(args[3]), ((IComparer)(GCHandledObjects.GCHandleToObject(args[4])))));
         }
         
         public static unsafe long ArrayClear(long instance, long* args) {
@@ -312,7 +312,7 @@ namespace UnityEngine.Internal {
         public static unsafe long ArrayConstrainedCopy(long instance, long* args) {
             // Slot order is source, source index, destination, destination index, length. Unlike
             // Array.Copy, a failed copy leaves the destination unchanged.
-            System.Array.ConstrainedCopy(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), ((Array)(GCHandledObjects.GCHandleToObject(*((long*)(args + 2))))), *((int*)(args + 3)), *((int*)(args + 4)));
+            System.Array.ConstrainedCopy(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), ((Array)(GCHandledObjects.GCHandleToObject(args[2]))), *((int*)(args + 3)), *((int*)(args + 4)));
             return -1;
         }
         
@@ -324,7 +324,7 @@ namespace UnityEngine.Internal {
         }
         
         public static unsafe long ArrayCopyWithIndices(long instance, long* args) {
-            System.Array.Copy(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), ((Array)(GCHandledObjects.GCHandleToObject(*((long*)(args + 2))))), *((int*)(args + 3)), *((int*)(args + 4)));
+            System.Array.Copy(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), ((Array)(GCHandledObjects.GCHandleToObject(args[2]))), *((int*)(args + 3)), *((int*)(args + 4)));
             return -1;
         }
         
@@ -340,7 +340,7 @@ namespace UnityEngine.Internal {
         public static unsafe long ArrayCreateInstanceWithBounds(long instance, long* args) {
             // The lengths and lower bounds arrays need one entry per dimension. Lengths {3} with
             // bounds {1} gives valid indices 1 through 3.
-            return GCHandledObjects.ObjectToGCHandle(System.Array.CreateInstance(((Type)(GCHandledObjects.GCHandleToObject(*args))), ((int[])(GCHandledObjects.GCHandleToPinnedArrayObject(args[1]))), ((int[])(GCHandledObjects.GCHandleToPinnedArrayObject(*((long*)(args + 2)))))));
+            return GCHandledObjects.ObjectToGCHandle(System.Array.CreateInstance(((Type)(GCHandledObjects.GCHandleToObject(*args))), ((int[])(GCHandledObjects.GCHandleToPinnedArrayObject(args[1]))), ((int[])(GCHandledObjects.GCHandleToPinnedArrayObject(args[2])))));
         }
         
         public static unsafe long ArrayLength(long instance, long* args) {
@@ -442,7 +442,7 @@ namespace UnityEngine.Internal {
         }
         
         public static unsafe long ArraySortRangeWithComparer(long instance, long* args) {
-            System.Array.Sort(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), *((int*)(args + 2)), ((IComparer)(GCHandledObjects.GCHandleToObject(*((long*)(args + 3))))));
+            System.Array.Sort(((Array)(GCHandledObjects.GCHandleToObject(*args))), *((int*)(args + 1)), *((int*)(args + 2)), ((IComparer)(GCHandledObjects.GCHandleToObject(args[3]))));
             return -1;
         }
         

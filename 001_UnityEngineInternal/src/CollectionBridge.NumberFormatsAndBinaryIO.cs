@@ -21,12 +21,12 @@ namespace UnityEngine.Internal {
         public static unsafe long GetDateTimeFormatFor(long instance, long* args) {
             // GetFormat returns this object only when the type asked for is DateTimeFormatInfo.
             // For any other type the result is null.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetFormat((global::System.Type)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetFormat((global::System.Type)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         public static unsafe long GetDateTimeFormatInstance(long instance, long* args) {
             // instance is not used here, and the provider comes from the first slot. A null
             // provider yields the current culture's format.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.DateTimeFormatInfo.GetInstance((global::System.IFormatProvider)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.DateTimeFormatInfo.GetInstance((global::System.IFormatProvider)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         public static unsafe long GetMonthNameAt(long instance, long* args) {
             // Month numbers run from 1 to 13. Month 13 is for calendars with a leap month and is
@@ -38,14 +38,14 @@ namespace UnityEngine.Internal {
             // instance is ignored. ReadOnly leaves the argument writable and returns a read-only
             // object, or the same object if it is already read-only. Every setter below throws
             // InvalidOperationException when its target is read-only.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.DateTimeFormatInfo.ReadOnly((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.DateTimeFormatInfo.ReadOnly((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         /// <summary>
         /// The array must hold exactly 7 names, Sunday first. A null array or null element throws
         /// ArgumentNullException, and any other length throws ArgumentException.
         /// </summary>
         public static unsafe long SetAbbreviatedDayNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AbbreviatedDayNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AbbreviatedDayNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         /// <summary>
@@ -53,11 +53,11 @@ namespace UnityEngine.Internal {
         /// empty string in 12-month calendars.
         /// </summary>
         public static unsafe long SetAbbreviatedMonthGenitiveNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AbbreviatedMonthGenitiveNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AbbreviatedMonthGenitiveNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetAbbreviatedMonthNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AbbreviatedMonthNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AbbreviatedMonthNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetAMDesignator(long instance, long* args) {
@@ -65,7 +65,7 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetCalendar(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Calendar = ((global::System.Globalization.Calendar)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Calendar = ((global::System.Globalization.Calendar)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]));
             return -1;
         }
         public static unsafe long SetCalendarWeekRule(long instance, long* args) {
@@ -73,7 +73,7 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetDayNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).DayNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).DayNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetFirstDayOfWeek(long instance, long* args) {
@@ -97,11 +97,11 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetMonthGenitiveNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).MonthGenitiveNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).MonthGenitiveNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetMonthNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).MonthNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).MonthNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetPMDesignator(long instance, long* args) {
@@ -113,7 +113,7 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetShortestDayNames(long instance, long* args) {
-            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ShortestDayNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.DateTimeFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ShortestDayNames = ((string[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetShortTimePattern(long instance, long* args) {
@@ -220,16 +220,16 @@ namespace UnityEngine.Internal {
             return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).PositiveSign);
         }
         public static unsafe long GetNumberFormatFor(long instance, long* args) {
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetFormat((global::System.Type)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetFormat((global::System.Type)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         public static unsafe long GetNumberFormatInstance(long instance, long* args) {
             // instance is ignored, and a null provider yields CurrentInfo.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.NumberFormatInfo.GetInstance((global::System.IFormatProvider)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.NumberFormatInfo.GetInstance((global::System.IFormatProvider)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         public static unsafe long MakeNumberFormatReadOnly(long instance, long* args) {
             // instance is ignored. This behaves like MakeDateTimeFormatReadOnly: the argument
             // stays as it was, and a read-only object comes back.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.NumberFormatInfo.ReadOnly((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(global::System.Globalization.NumberFormatInfo.ReadOnly((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         public static unsafe long SetCurrencyDecimalDigits(long instance, long* args) {
             ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CurrencyDecimalDigits = *(((int*)args));
@@ -244,7 +244,7 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetCurrencyGroupSizes(long instance, long* args) {
-            ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CurrencyGroupSizes = ((int[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CurrencyGroupSizes = ((int[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetCurrencyNegativePattern(long instance, long* args) {
@@ -284,7 +284,7 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetNumberGroupSizes(long instance, long* args) {
-            ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).NumberGroupSizes = ((int[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).NumberGroupSizes = ((int[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetNumberNegativePattern(long instance, long* args) {
@@ -304,7 +304,7 @@ namespace UnityEngine.Internal {
             return -1;
         }
         public static unsafe long SetPercentGroupSizes(long instance, long* args) {
-            ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).PercentGroupSizes = ((int[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(*(((long*)args))));
+            ((global::System.Globalization.NumberFormatInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).PercentGroupSizes = ((int[])WinRTBridge.GCHandledObjects.GCHandleToPinnedArrayObject(args[0]));
             return -1;
         }
         public static unsafe long SetPercentNegativePattern(long instance, long* args) {
@@ -334,7 +334,7 @@ namespace UnityEngine.Internal {
         public static unsafe long TextInfoEquals(long instance, long* args) {
             // The argument is any object from its handle. The bool result comes back wrapped in a
             // handle.
-            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.TextInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals((object)WinRTBridge.GCHandledObjects.GCHandleToObject(*(((long*)args)))));
+            return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.TextInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals((object)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])));
         }
         public static unsafe long GetTextCultureName(long instance, long* args) {
             return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((global::System.Globalization.TextInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CultureName);

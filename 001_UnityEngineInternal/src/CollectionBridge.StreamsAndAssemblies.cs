@@ -59,7 +59,7 @@ namespace UnityEngine.Internal
         /// the first four bytes at byte offset 8. The new position is returned as a handle, not as
         /// the raw number.
         /// </summary>
-        public static unsafe Int64 MemoryStreamSeek(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Seek((Int64)(*(Int64*)args), (SeekOrigin)(*(Int32*)(args+1)))); }
+        public static unsafe Int64 MemoryStreamSeek(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Seek(args[0], (SeekOrigin)(*(Int32*)(args+1)))); }
         
         /// <summary>
         /// Capacity is an Int32 taken from the first four bytes of the slot. A value below the
@@ -70,40 +70,40 @@ namespace UnityEngine.Internal
         /// A Position past the end is accepted, and a later write fills the gap with zeros. A
         /// negative value throws ArgumentOutOfRangeException.
         /// </summary>
-        public static unsafe Int64 MemoryStreamSetPosition(Int64 instance, Int64* args) { ((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Position = (Int64)(*(Int64*)args); return -1; }
+        public static unsafe Int64 MemoryStreamSetPosition(Int64 instance, Int64* args) { ((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Position = args[0]; return -1; }
         /// <summary>
         /// Shrinking the stream below the current Position moves Position to the new end.
         /// </summary>
-        public static unsafe Int64 MemoryStreamSetLength(Int64 instance, Int64* args) { ((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetLength((Int64)(*(Int64*)args)); return -1; }
+        public static unsafe Int64 MemoryStreamSetLength(Int64 instance, Int64* args) { ((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetLength(args[0]); return -1; }
         /// <summary>
         /// WriteTo copies the whole buffer to the stream behind the handle in slot 0, whatever the
         /// current Position is.
         /// </summary>
-        public static unsafe Int64 MemoryStreamWriteTo(Int64 instance, Int64* args) { ((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).WriteTo((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args))); return -1; }
+        public static unsafe Int64 MemoryStreamWriteTo(Int64 instance, Int64* args) { ((MemoryStream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).WriteTo((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])); return -1; }
         
         /// <summary>
         /// Unlike MemoryStream.WriteTo, CopyTo reads only from the current Position to the end. A
         /// stream that was just written to has to be seeked back first, or nothing is copied.
         /// </summary>
-        public static unsafe Int64 StreamCopyTo(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args))); return -1; }
+        public static unsafe Int64 StreamCopyTo(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0])); return -1; }
         /// <summary>
         /// The buffer size comes from the first four bytes of slot 1. A zero or negative size makes
         /// CopyTo throw ArgumentOutOfRangeException.
         /// </summary>
-        public static unsafe Int64 StreamCopyToWithBufferSize(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)), (Int32)(*(Int32*)(args + 1))); return -1; }
+        public static unsafe Int64 StreamCopyToWithBufferSize(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyTo((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]), (Int32)(*(Int32*)(args + 1))); return -1; }
         /// <summary>
         /// The copy may still be running when this returns. The handle refers to the Task, and
         /// neither stream should be touched until that Task completes.
         /// </summary>
-        public static unsafe Int64 StreamCopyToAsync(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyToAsync((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
-        public static unsafe Int64 StreamCopyToAsyncWithBufferSize(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyToAsync((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)), (Int32)(*(Int32*)(args + 1)))); }
+        public static unsafe Int64 StreamCopyToAsync(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyToAsync((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
+        public static unsafe Int64 StreamCopyToAsyncWithBufferSize(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyToAsync((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]), (Int32)(*(Int32*)(args + 1)))); }
         /// <summary>
         /// The token is addressed by byte offset. 16 bytes is the third 8-byte slot, the same place
         /// args + 2 would reach. That slot holds the address of a CancellationToken, which is
         /// copied out by value. Slot 0 is the destination stream handle, and the first four bytes
         /// of slot 1 hold the buffer size.
         /// </summary>
-        public static unsafe Int64 StreamCopyToAsyncWithBufferSizeAndToken(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyToAsync((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)), (Int32)(*(Int32*)(args + 1)), (System.Threading.CancellationToken)(*(System.Threading.CancellationToken*)(*(Int64*)((byte*)args+16))))); }
+        public static unsafe Int64 StreamCopyToAsyncWithBufferSizeAndToken(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CopyToAsync((System.IO.Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]), (Int32)(*(Int32*)(args + 1)), (System.Threading.CancellationToken)(*(System.Threading.CancellationToken*)(*(Int64*)((byte*)args+16))))); }
         /// <summary>
         /// Only the stream is disposed; the handle is not released here. Later calls through it
         /// reach a disposed stream, and most of them throw ObjectDisposedException.
@@ -125,8 +125,8 @@ namespace UnityEngine.Internal
         public static unsafe Int64 StreamGetReadTimeout(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ReadTimeout); }
         public static unsafe Int64 StreamGetWriteTimeout(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).WriteTimeout); }
         public static unsafe Int64 StreamReadByte(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ReadByte()); }
-        public static unsafe Int64 StreamSeek(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Seek((Int64)(*(Int64*)args), (SeekOrigin)(*(Int32*)(args + 1)))); }
-        public static unsafe Int64 StreamSetPosition(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Position = (Int64)(*(Int64*)args); return -1; }
+        public static unsafe Int64 StreamSeek(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Seek(args[0], (SeekOrigin)(*(Int32*)(args + 1)))); }
+        public static unsafe Int64 StreamSetPosition(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Position = args[0]; return -1; }
         /// <summary>
         /// The timeout in milliseconds comes from the first four bytes of the slot. The same
         /// CanTimeout rule applies here as for the getter.
@@ -136,12 +136,12 @@ namespace UnityEngine.Internal
         /// <summary>
         /// Streams that cannot both seek and write throw NotSupportedException here.
         /// </summary>
-        public static unsafe Int64 StreamSetLength(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetLength((Int64)(*(Int64*)args)); return -1; }
+        public static unsafe Int64 StreamSetLength(Int64 instance, Int64* args) { ((Stream)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetLength(args[0]); return -1; }
         /// <summary>
         /// Slot 0 is a handle to the object being compared against. The bool result comes back as a
         /// handle, like every other result.
         /// </summary>
-        public static unsafe Int64 AssemblyEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.Assembly)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 AssemblyEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.Assembly)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         /// <summary>
         /// The result is an enumerable of CustomAttributeData, handed over as a single handle. Its
         /// elements are only reachable through that object.
@@ -174,7 +174,7 @@ namespace UnityEngine.Internal
         /// This call is static, so instance is ignored. Slot 0 holds a handle to the AssemblyName
         /// to load.
         /// </summary>
-        public static unsafe Int64 AssemblyLoad(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(System.Reflection.Assembly.Load((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 AssemblyLoad(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(System.Reflection.Assembly.Load((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         public static unsafe Int64 AssemblyToString(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.Assembly)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ToString()); }
         public static unsafe Int64 AssemblyNameGetContentType(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ContentType); }
         public static unsafe Int64 AssemblyNameGetCultureName(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CultureName); }
@@ -192,9 +192,9 @@ namespace UnityEngine.Internal
         /// <summary>
         /// Slot 0 holds a handle to a Version object, not its text.
         /// </summary>
-        public static unsafe Int64 AssemblyNameSetVersion(Int64 instance, Int64* args) { ((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Version = (System.Version)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)); return -1; }
+        public static unsafe Int64 AssemblyNameSetVersion(Int64 instance, Int64* args) { ((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Version = (System.Version)WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]); return -1; }
         public static unsafe Int64 AssemblyNameToString(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.AssemblyName)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ToString()); }
-        public static unsafe Int64 ConstructorInfoEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.ConstructorInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 ConstructorInfoEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.ConstructorInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         public static unsafe Int64 ConstructorInfoGetHashCode(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.ConstructorInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetHashCode()); }
         /// <summary>
         /// Slot 0 holds a handle that is resolved through GCHandleToPinnedArrayObject rather than
@@ -205,7 +205,7 @@ namespace UnityEngine.Internal
         public static unsafe Int64 CustomAttributeDataGetAttributeType(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.CustomAttributeData)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).AttributeType); }
         public static unsafe Int64 CustomAttributeDataGetConstructorArguments(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.CustomAttributeData)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ConstructorArguments); }
         public static unsafe Int64 CustomAttributeDataGetNamedArguments(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.CustomAttributeData)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).NamedArguments); }
-        public static unsafe Int64 FieldInfoEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 FieldInfoEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         public static unsafe Int64 FieldInfoGetAttributes(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Attributes); }
         public static unsafe Int64 FieldInfoGetFieldType(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FieldType); }
         public static unsafe Int64 FieldInfoGetIsAssembly(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).IsAssembly); }
@@ -233,17 +233,17 @@ namespace UnityEngine.Internal
         /// <summary>
         /// Slot 0 is a handle to the target object. For a static field the target is ignored.
         /// </summary>
-        public static unsafe Int64 FieldInfoGetValue(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetValue((System.Object)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 FieldInfoGetValue(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetValue(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         /// <summary>
         /// Slot 0 is the target and slot 1 the value, both given as handles; args[1] reads the same
         /// slot as *(args + 1). A value not assignable to the field type makes SetValue throw
         /// ArgumentException.
         /// </summary>
-        public static unsafe Int64 FieldInfoSetValue(Int64 instance, Int64* args) { ((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetValue((System.Object)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)), (System.Object)WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)args[1])); return -1; }
+        public static unsafe Int64 FieldInfoSetValue(Int64 instance, Int64* args) { ((System.Reflection.FieldInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).SetValue(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]), WinRTBridge.GCHandledObjects.GCHandleToObject(args[1])); return -1; }
         public static unsafe Int64 ManifestResourceInfoGetFileName(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.ManifestResourceInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).FileName); }
         public static unsafe Int64 ManifestResourceInfoGetReferencedAssembly(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.ManifestResourceInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ReferencedAssembly); }
         public static unsafe Int64 ManifestResourceInfoGetResourceLocation(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.ManifestResourceInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ResourceLocation); }
-        public static unsafe Int64 MemberInfoEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MemberInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 MemberInfoEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MemberInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         public static unsafe Int64 MemberInfoGetCustomAttributes(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MemberInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CustomAttributes); }
         /// <summary>
         /// DeclaringType is null for members that belong to no type, such as global methods of a
@@ -253,7 +253,7 @@ namespace UnityEngine.Internal
         public static unsafe Int64 MemberInfoGetModule(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MemberInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Module); }
         public static unsafe Int64 MemberInfoGetName(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MemberInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Name); }
         public static unsafe Int64 MemberInfoGetHashCode(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MemberInfo)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).GetHashCode()); }
-        public static unsafe Int64 MethodBaseEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MethodBase)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject((Int64)(*(Int64*)args)))); }
+        public static unsafe Int64 MethodBaseEquals(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MethodBase)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Equals(WinRTBridge.GCHandledObjects.GCHandleToObject(args[0]))); }
         public static unsafe Int64 MethodBaseGetAttributes(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MethodBase)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).Attributes); }
         public static unsafe Int64 MethodBaseGetCallingConvention(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MethodBase)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).CallingConvention); }
         public static unsafe Int64 MethodBaseGetContainsGenericParameters(Int64 instance, Int64* args) { return WinRTBridge.GCHandledObjects.ObjectToGCHandle(((System.Reflection.MethodBase)WinRTBridge.GCHandledObjects.GCHandleToObject(instance)).ContainsGenericParameters); }

@@ -210,7 +210,7 @@ namespace UnityEngine.Internal
 			global::System.Text.StringBuilder __result0;
 			// The argument is itself a handle. Append uses the object's ToString, and a null
 			// object appends nothing.
-			__result0 = __test.Append((System.Object)GCHandledObjects.GCHandleToObject(args[0]));
+			__result0 = __test.Append(GCHandledObjects.GCHandleToObject(args[0]));
 			return GCHandledObjects.ObjectToGCHandle(__result0);
 		}
 		public static unsafe long BuilderAppendFloat(long instance, long* args)
@@ -361,7 +361,7 @@ namespace UnityEngine.Internal
 		{
 			System.Text.StringBuilder __test = (System.Text.StringBuilder)GCHandledObjects.GCHandleToObject(instance);
 			global::System.Text.StringBuilder __result0;
-			__result0 = __test.Insert(*(Int32*)&args[0], (System.Object)GCHandledObjects.GCHandleToObject(args[1]));
+			__result0 = __test.Insert(*(Int32*)&args[0], GCHandledObjects.GCHandleToObject(args[1]));
 			return GCHandledObjects.ObjectToGCHandle(__result0);
 		}
 		public static unsafe long BuilderInsertFloat(long instance, long* args)
@@ -537,7 +537,7 @@ namespace UnityEngine.Internal
 		{
 			System.Text.Encoding __test = (System.Text.Encoding)GCHandledObjects.GCHandleToObject(instance);
 			Boolean __result0;
-			__result0 = __test.Equals((System.Object)GCHandledObjects.GCHandleToObject(args[0]));
+			__result0 = __test.Equals(GCHandledObjects.GCHandleToObject(args[0]));
 			return GCHandledObjects.ObjectToGCHandle(__result0);
 		}
 		public static unsafe long GetBigEndianUnicodeEncoding(long instance, long* args)

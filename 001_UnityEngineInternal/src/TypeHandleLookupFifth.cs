@@ -16,37 +16,37 @@ namespace UnityEngine.Internal
         // The id minus 1118 is the number spelled out in the type name. For example, 1133 − 1118 =
         // 15 gives NativeCallBlockFifteen, and 1148 − 1118 = 30 gives NativeCallBlockThirty.
         case 1133:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockFifteen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockFifteen()));
         case 1134:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockSixteen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockSixteen()));
         case 1135:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockSeventeen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockSeventeen()));
         case 1136:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockEighteen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockEighteen()));
         case 1137:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockNineteen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockNineteen()));
         case 1138:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwenty()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwenty()));
         case 1139:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyOne()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyOne()));
         case 1140:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyTwo()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyTwo()));
         case 1141:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyThree()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyThree()));
         case 1142:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyFour()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyFour()));
         case 1143:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyFive()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyFive()));
         case 1144:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentySix()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentySix()));
         case 1145:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentySeven()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentySeven()));
         case 1146:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyEight()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyEight()));
         case 1147:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwentyNine()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwentyNine()));
         case 1148:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockThirty()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockThirty()));
         // Ids below 1133 or above 1148 return zero here without allocating, even when another
         // table serves them.
         default:

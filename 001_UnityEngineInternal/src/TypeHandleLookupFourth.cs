@@ -14,17 +14,17 @@ namespace UnityEngine.Internal
       switch (id)
       {
         case 1127:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockNine()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockNine()));
         case 1128:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTen()));
         case 1129:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockEleven()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockEleven()));
         case 1130:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockTwelve()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockTwelve()));
         case 1131:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockThirteen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockThirteen()));
         case 1132:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeCallBlockFourteen()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeCallBlockFourteen()));
         default:
           return System.IntPtr.Zero;
       }

@@ -12,7 +12,7 @@ namespace UnityEngine.Internal
       switch (id)
       {
         case 1149:
-          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc((object) new UnityEngine.Internal.Types.NativeBindingTableA()));
+          return System.Runtime.InteropServices.GCHandle.ToIntPtr(System.Runtime.InteropServices.GCHandle.Alloc(new UnityEngine.Internal.Types.NativeBindingTableA()));
         default:
           return System.IntPtr.Zero;
       }

@@ -17,14 +17,14 @@ namespace UnityEngine.Internal.Types
 			// This block continues straight after the AnimatorControllerPlayable slots. It starts
 			// at 695200 (695172 + 28) and uses the same 28-byte stride. The seven entries eop
 			// through eov end at 695200 + 6 * 28 = 695368.
-			nint _ = NativeTypeRegistry.data;
-			*(nint*)((byte*)_ + 695200u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eop);
-			*(nint*)((byte*)_ + 695228u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eoq);
-			*(nint*)((byte*)_ + 695256u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eor);
-			*(nint*)((byte*)_ + 695284u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eos);
-			*(nint*)((byte*)_ + 695312u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eot);
-			*(nint*)((byte*)_ + 695340u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eou);
-			*(nint*)((byte*)_ + 695368u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eov);
+			nint table = NativeTypeRegistry.data;
+			*(nint*)((byte*)table + 695200u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eop);
+			*(nint*)((byte*)table + 695228u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eoq);
+			*(nint*)((byte*)table + 695256u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eor);
+			*(nint*)((byte*)table + 695284u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eos);
+			*(nint*)((byte*)table + 695312u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eot);
+			*(nint*)((byte*)table + 695340u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eou);
+			*(nint*)((byte*)table + 695368u) = (nint) (delegate*<long, long*, long>)(&UnityEngine.Experimental.Director.DirectorPlayer.eov);
 		}
 
 		/// <summary>
