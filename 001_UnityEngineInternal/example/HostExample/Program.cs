@@ -29,13 +29,13 @@ namespace HostExample
 
             var getCount = *(delegate*<long, long*, long>*)((byte*)NativeTypeRegistry.data + IntListGetCount);
             var sort = *(delegate*<long, long*, long>*)((byte*)NativeTypeRegistry.data + IntListSort);
-            long count = getCount(handle, null);
+            long countHandle = getCount(handle, null);
             long result = sort(handle, null);
-            Console.WriteLine("count: " + GCHandledObjects.GCHandleToObject(count) + ", sort returned " + result
+            Console.WriteLine("count: " + GCHandledObjects.GCHandleToObject(countHandle) + ", sort returned " + result
                 + ", list now: " + string.Join(", ", list));
 
             // The handles are the host's to free.
-            GCHandle.FromIntPtr((IntPtr)count).Free();
+            GCHandle.FromIntPtr((IntPtr)countHandle).Free();
             GCHandle.FromIntPtr((IntPtr)handle).Free();
         }
     }
