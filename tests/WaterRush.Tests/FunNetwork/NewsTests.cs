@@ -8,6 +8,7 @@ using Renrebex.FunNetwork.Promo.News;
 using Renrebex.WinUtils;
 using Windows.ApplicationModel;
 using Windows.Networking.Connectivity;
+using Windows.UI.Xaml.Controls;
 using Xunit;
 using Assert = Xunit.Assert;
 
@@ -71,8 +72,8 @@ namespace WaterRush.Tests.FunNetwork
             Assert.Equal(offered, news.NewsData != null);
         }
 
-        [Fact]
-        public void OpeningNewsMarksItShownAndClosingSendsTheCloseReport()
+        /// <summary>Recent news opened through the controller on a frame in the window.</summary>
+        private (NewsManager news, Frame frame, NewsPage page) OpenNews()
         {
             new AppSession().Init();
             AppSession.Init();
@@ -82,7 +83,14 @@ namespace WaterRush.Tests.FunNetwork
 
             OnUi(() => Assert.True(controller.OpenNewsPage()));
 
-            var page = Assert.IsType<NewsPage>(frame.Content);
+            return (news, frame, Assert.IsType<NewsPage>(frame.Content));
+        }
+
+        [Fact]
+        public void OpeningNewsMarksItShownAndClosingSendsTheCloseReport()
+        {
+            var (news, frame, page) = OpenNews();
+
             Assert.Equal(news.NewsUri, WebViewOf(page).Source);
             Assert.True(new IsolatedStorageProperty<bool>("newsShown").Value);
             Assert.Equal(1, NewsManager.LastShownTimestamp);
@@ -101,13 +109,7 @@ namespace WaterRush.Tests.FunNetwork
         [Fact]
         public void NewsDroppedByAFreshGridWhileOpenStillClosesItsPage()
         {
-            new AppSession().Init();
-            AppSession.Init();
-            var news = StartNews(DateTime.UtcNow);
-            var controller = new NewsController { NewsManager = news };
-            var frame = ShowFrame();
-            OnUi(() => Assert.True(controller.OpenNewsPage()));
-            var page = Assert.IsType<NewsPage>(frame.Content);
+            var (news, frame, page) = OpenNews();
 
             var served = ServerGrid();
             served.Remove("news");
