@@ -118,8 +118,8 @@ namespace Renrebex.Ads.Banners
         
         private void OnBannerAdLoadFailed ( )
         {
-            // Throws if a failure arrives while Timer is still null.
-            Timer.Cancel();
+            if (Timer != null)
+                Timer.Cancel();
             NextProvider(false);
         }
 

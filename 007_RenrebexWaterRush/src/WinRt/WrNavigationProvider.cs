@@ -69,8 +69,8 @@ namespace Renrebex.WaterRush.WinRt
 					break;
 				case ActivationKind.Protocol:
 					var oProtocolArgs = args as ProtocolActivatedEventArgs;
-					// The whole protocol URI, scheme included, is decoded as Base64.
-					encodedNavData = oProtocolArgs.Uri.AbsoluteUri;
+					// The Base64 data is the part after the scheme.
+					encodedNavData = oProtocolArgs.Uri.AbsolutePath;
 					break;
 			}
 

@@ -150,6 +150,9 @@ namespace WaterRush.Tests.App
 
             Application.Current.Launch(StringUtils.ToBase64("{\"notificationType\":\"push\",\"pnd\":{\"id\":\"8\"}}"));
             Assert.Contains("\"pnd\":\"7\"", pushStart);
+
+            Application.Current.Activate(new Uri("waterrush:" + StringUtils.ToBase64("{\"notificationType\":\"push\",\"pnd\":\"9\"}")));
+            Assert.Contains("\"pnd\":\"9\"", pushStart);
         }
     }
 }
